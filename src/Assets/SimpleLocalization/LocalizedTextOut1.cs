@@ -1,0 +1,54 @@
+using System.Collections;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Assets.SimpleLocalization
+{
+    /// <summary>
+    /// Localize text labels.
+    /// <para>The text value is replaced by the value from the dictionary from the selected language.</para>
+    /// </summary>
+    [RequireComponent(typeof(Text))]
+    public class LocalizedTextOut1 : MonoBehaviour
+    {
+        /// <summary>
+        /// Key in the localization dictionary.
+        /// </summary>
+        public string LocalizationKey;
+
+        private string textout;
+        
+        public void OnEnable()
+        {
+            // Reset on enable so re-showing the object types the line from the start.
+            GetComponent<Text>().text = "";
+            Localize();
+            // Each enable adds a handler while only OnDestroy removes one.
+            LocalizationManager.LocalizationChanged += Localize;
+        }
+
+        public void OnDestroy()
+        {
+            LocalizationManager.LocalizationChanged -= Localize;
+        }
+
+        private void Localize()
+        {
+            // Not tracked, so nothing stops it; a language change mid-line appends a second copy.
+            StartCoroutine(TextCoroutine());
+        }
+
+        IEnumerator TextCoroutine()
+        {
+            textout = LocalizationManager.Localize(LocalizationKey);
+
+            foreach (var c in textout)
+            {
+                GetComponent<Text>().text += c.ToString();
+
+                // 0.02 s per letter.
+                yield return new WaitForSeconds(0.02f);
+            }
+        }
+    }
+}

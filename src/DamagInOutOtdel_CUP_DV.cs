@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Flags damage when member 1 leaves this state without Prijok while Remont_Dvigatel is set.
+/// </summary>
+public class DamagInOutOtdel_CUP_DV : StateMachineBehaviour
+{
+    override public void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+    {
+        if (GlobalSet.Prijok_CUP == false && GlobalSet.Remont_Dvigatel == true) DiceCheckZoneScript1.Uron = true;
+    }
+}

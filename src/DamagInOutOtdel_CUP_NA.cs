@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Flags damage when member 1 leaves this state without Prijok while Remont_Navi is set.
+/// </summary>
+public class DamagInOutOtdel_CUP_NA : StateMachineBehaviour
+{
+    override public void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+    {
+        if (GlobalSet.Prijok_CUP == false && GlobalSet.Remont_Navi == true) DiceCheckZoneScript1.Uron = true;
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// Flags damage when member 2 leaves this state without Prijok while Remont_Uprav is set.
+/// </summary>
+public class DamagInOutOtdel_ING_UP : StateMachineBehaviour
+{
+    override public void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+    {
+        if (GlobalSet.Prijok_ING == false && GlobalSet.Remont_Uprav == true) DiceCheckZoneScript1.Uron = true;
+    }
+}

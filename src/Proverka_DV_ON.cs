@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class Proverka_DV_ON : StateMachineBehaviour
+{
+    /// <summary>
+    /// Entering this state sets the static flag shared by every Vibor_BED.
+    /// </summary>
+    override public void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+    {
+        Vibor_BED.proverka_dv = true;
+    }
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class Proverka_ME : StateMachineBehaviour
+{
+    /// <summary>
+    /// Entering this state clears the static flag shared by every Vibor_BED.
+    /// </summary>
+    override public void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+    {
+        Vibor_BED.proverka_me = false;
+    }
+    
+}
