@@ -1,12 +1,10 @@
 using FileBasedPrefs;
 using TMPro;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Video;
 using UnityEngine.InputSystem;
-using UnityEngine.Networking;
 
 /// <summary>
 /// Hides the game until the intro ends, either when its animation state exits or when the Probel

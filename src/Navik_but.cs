@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UnityEngine.InputSystem.UI;
 using TMPro;
 /// <summary>
 /// Presses this object's Button when the NAVIK gamepad action fires, and only listens while

@@ -1,7 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UnityEngine.InputSystem.UI;
 
 /// <summary>
 /// Runs the confirm on GETONY when the Muve action fires, while this component is enabled.

@@ -1,14 +1,8 @@
-using NovaSamples.UIControls;
 using UnityEngine;
 using FileBasedPrefs;
 using UnityEngine.UI;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
-using UnityEngine.InputSystem.UI;
 using TMPro;
-using UnityEngine.Audio;
-using UnityEngine.InputSystem.XR;
-using UnityEngine.Analytics;
 
 /// <summary>
 /// Gamepad and keyboard driver for the settings screen. Vibor holds the highlighted row, 1 to 11,

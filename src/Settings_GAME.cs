@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Audio;
-using NovaSamples;
 using FileBasedPrefs;
 
 
