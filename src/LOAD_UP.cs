@@ -162,25 +162,23 @@ public class LOAD_UP : MonoBehaviour
     public void Selected_void()
     {
         Select.GetComponent<AudioSource>().Play();
-        // Slot flags are read with PlayerPrefs, not FBPP, so they come from Unity's own preference
-        // store; a missing key gives 0 and keeps the slot closed.
-        if (Vibor == 1 && PlayerPrefs.GetInt("SAVE_SLOT1") == 1)
+        if (Vibor == 1 && FBPP.GetInt("SAVE_SLOT1") == 1)
         {
             vibor1.GetComponent<Button>().onClick.Invoke();
         }
-        else if (Vibor == 2 && PlayerPrefs.GetInt("SAVE_SLOT2") == 1)
+        else if (Vibor == 2 && FBPP.GetInt("SAVE_SLOT2") == 1)
         {
             vibor2.GetComponent<Button>().onClick.Invoke();
 
 
         }
-        else if (Vibor == 3 && PlayerPrefs.GetInt("SAVE_SLOT3") == 1)
+        else if (Vibor == 3 && FBPP.GetInt("SAVE_SLOT3") == 1)
         {
             vibor3.GetComponent<Button>().onClick.Invoke();
 
 
         }
-        else if (Vibor == 4 && PlayerPrefs.GetFloat("AV") == 1)
+        else if (Vibor == 4 && FBPP.GetFloat("AV") == 1)
         {
             vibor4.GetComponent<Button>().onClick.Invoke();
 

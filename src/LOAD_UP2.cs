@@ -117,22 +117,22 @@ public class LOAD_UP2 : MonoBehaviour
 
     }
     /// <summary>
-    /// A slot is clicked only when its PlayerPrefs flag equals 1; a missing key reads as 0, so
+    /// A slot is clicked only when its FBPP flag equals 1; a missing key reads as 0, so
     /// empty slots ignore the press.
     /// </summary>
     public void Selected_void()
     {
-        if (Vibor == 1 && PlayerPrefs.GetInt("SAVE_SLOT1") == 1)
+        if (Vibor == 1 && FBPP.GetInt("SAVE_SLOT1") == 1)
         {
             vibor1.GetComponent<Button>().onClick.Invoke();
         }
-        else if (Vibor == 2 && PlayerPrefs.GetInt("SAVE_SLOT2") == 1)
+        else if (Vibor == 2 && FBPP.GetInt("SAVE_SLOT2") == 1)
         {
             vibor2.GetComponent<Button>().onClick.Invoke();
 
 
         }
-        else if (Vibor == 3 && PlayerPrefs.GetInt("SAVE_SLOT3") == 1)
+        else if (Vibor == 3 && FBPP.GetInt("SAVE_SLOT3") == 1)
         {
             vibor3.GetComponent<Button>().onClick.Invoke();
 

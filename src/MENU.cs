@@ -547,7 +547,7 @@ public class MENU : MonoBehaviour
             GlobalSet.Povresjdenie_OR = 0;
 
             GlobalSet.Remont_Kauti = false;
-            GlobalSet.Remont_Observ = false;
+            GlobalSet.Remont_Orang = false;
         }
 
 

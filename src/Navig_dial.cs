@@ -85,8 +85,8 @@ public class Navig_dial : MonoBehaviour
 
         // Each svet_plase value forces one department counter to a fixed value. This happens every
         // time the dialog opens, so any increment made by an earlier visit is lost. Case 2 sets
-        // navik_o2 to 3 rather than 1. Case 7 writes navik_o4 instead of a seventh counter,
-        // setting it to 2. Values outside 1 to 7 leave every counter unchanged.
+        // navik_o2 to 3 rather than 1, and case 7 sets navik_o7 to 2. Values outside 1 to 7 leave
+        // every counter unchanged.
         if (LocalizedText_dial_new.svet_plase == 1)
             navik_o1 = 1;
         else if (LocalizedText_dial_new.svet_plase == 2)
@@ -100,7 +100,7 @@ public class Navig_dial : MonoBehaviour
         else if (LocalizedText_dial_new.svet_plase == 6)
             navik_o6 = 1;
         else if (LocalizedText_dial_new.svet_plase == 7)
-            navik_o4 = 2;
+            navik_o7 = 2;
 
         // The other gamepad handler is switched off while this dialog is open, so one button press
         // is not handled by both. OnDisable switches it back on.
@@ -304,16 +304,14 @@ public class Navig_dial : MonoBehaviour
                 Vibor = 3; // выбираем кнопку выплат в десятке
                 Lock.GetComponent<Animator>().SetTrigger("Highlighted");
 
-                // On the move from hero to Lock, the hero button's "Sel" is set to true rather
-                // than cleared. It stays highlighted together with Lock.
                 if (Hero_bat.activeSelf)
-                    Hero_bat.GetComponent<Animator>().SetBool("Sel", true);
+                    Hero_bat.GetComponent<Animator>().SetBool("Sel", false);
                 else if (Hero_bat1.activeSelf)
-                    Hero_bat1.GetComponent<Animator>().SetBool("Sel", true);
+                    Hero_bat1.GetComponent<Animator>().SetBool("Sel", false);
                 else if (Hero_bat2.activeSelf)
-                    Hero_bat2.GetComponent<Animator>().SetBool("Sel", true);
+                    Hero_bat2.GetComponent<Animator>().SetBool("Sel", false);
                 else if (Hero_bat3.activeSelf)
-                    Hero_bat3.GetComponent<Animator>().SetBool("Sel", true);
+                    Hero_bat3.GetComponent<Animator>().SetBool("Sel", false);
             }
             else
             {
@@ -1032,6 +1030,7 @@ public class Navig_dial : MonoBehaviour
         otdel_bat3.GetComponent<Animator>().SetInteger("Navik", navik_o4);
         otdel_bat4.GetComponent<Animator>().SetInteger("Navik", navik_o5);
         otdel_bat5.GetComponent<Animator>().SetInteger("Navik", navik_o6);
+        otdel_bat6.GetComponent<Animator>().SetInteger("Navik", navik_o7);
         otdel_bat8.GetComponent<Animator>().SetInteger("Navik", navik_o8);
         otdel_bat7.GetComponent<Animator>().SetInteger("Navik", navik_o9);
     }

@@ -296,6 +296,8 @@ public class TACTIKA : MonoBehaviour
 
         InputActions.UI.SmenaR.performed += context => Vibor_upravleniyR();
         InputActions.UI.SmenaL.performed += context => Vibor_upravleniyL();
+        InputActions.UI.Left.performed += context => Smena_card_L();
+        InputActions.UI.Right.performed += context => Smena_card_R();
     }
 
     private void OnDisable()
@@ -542,10 +544,6 @@ public class TACTIKA : MonoBehaviour
         ViborBUT1.SetActive(true);
         ViborBUT2.SetActive(true);
         ViborBUT3.SetActive(true);
-
-        // Left and right switch the selected slot once all three cards are on the table.
-        InputActions.UI.Left.performed += context => Smena_card_L();
-        InputActions.UI.Right.performed += context => Smena_card_R();
     }
 
     public void CardC_void()
@@ -2377,22 +2375,22 @@ public class TACTIKA : MonoBehaviour
         if (FBPP.GetInt("TAC10k", 0) == 1) { Vopros1M.SetActive(false); Vop_but1M.SetActive(true); }
         if (FBPP.GetInt("TAC11k", 0) == 1) { Vopros2M.SetActive(false); Vop_but2M.SetActive(true); }
         if (FBPP.GetInt("TAC12k", 0) == 1) { Vopros3M.SetActive(false); Vop_but3M.SetActive(true); }
-        if (FBPP.GetInt("POD13k", 0) == 1) { Vopros4M.SetActive(false); Vop_but4M.SetActive(true); }
-        if (FBPP.GetInt("POD14k", 0) == 1) { Vopros5M.SetActive(false); Vop_but5M.SetActive(true); }
-        if (FBPP.GetInt("POD15k", 0) == 1) { Vopros6M.SetActive(false); Vop_but6M.SetActive(true); }
-        if (FBPP.GetInt("POD16k", 0) == 1) { Vopros7M.SetActive(false); Vop_but7M.SetActive(true); }
-        if (FBPP.GetInt("POD17k", 0) == 1) { Vopros8M.SetActive(false); Vop_but8M.SetActive(true); }
-        if (FBPP.GetInt("POD18k", 0) == 1) { Vopros9M.SetActive(false); Vop_but9M.SetActive(true); }
+        if (FBPP.GetInt("TAC13k", 0) == 1) { Vopros4M.SetActive(false); Vop_but4M.SetActive(true); }
+        if (FBPP.GetInt("TAC14k", 0) == 1) { Vopros5M.SetActive(false); Vop_but5M.SetActive(true); }
+        if (FBPP.GetInt("TAC15k", 0) == 1) { Vopros6M.SetActive(false); Vop_but6M.SetActive(true); }
+        if (FBPP.GetInt("TAC16k", 0) == 1) { Vopros7M.SetActive(false); Vop_but7M.SetActive(true); }
+        if (FBPP.GetInt("TAC17k", 0) == 1) { Vopros8M.SetActive(false); Vop_but8M.SetActive(true); }
+        if (FBPP.GetInt("TAC18k", 0) == 1) { Vopros9M.SetActive(false); Vop_but9M.SetActive(true); }
 
-        if (FBPP.GetInt("POD19k", 0) == 1) { Vopros1S.SetActive(false); Vop_but1S.SetActive(true); }
-        if (FBPP.GetInt("POD20k", 0) == 1) { Vopros2S.SetActive(false); Vop_but2S.SetActive(true); }
-        if (FBPP.GetInt("POD21k", 0) == 1) { Vopros3S.SetActive(false); Vop_but3S.SetActive(true); }
-        if (FBPP.GetInt("POD22k", 0) == 1) { Vopros4S.SetActive(false); Vop_but4S.SetActive(true); }
-        if (FBPP.GetInt("POD23k", 0) == 1) { Vopros5S.SetActive(false); Vop_but5S.SetActive(true); }
-        if (FBPP.GetInt("POD24k", 0) == 1) { Vopros6S.SetActive(false); Vop_but6S.SetActive(true); }
-        if (FBPP.GetInt("POD25k", 0) == 1) { Vopros7S.SetActive(false); Vop_but7S.SetActive(true); }
-        if (FBPP.GetInt("POD26k", 0) == 1) { Vopros8S.SetActive(false); Vop_but8S.SetActive(true); }
-        if (FBPP.GetInt("POD27k", 0) == 1) { Vopros9S.SetActive(false); Vop_but9S.SetActive(true); }
+        if (FBPP.GetInt("TAC19k", 0) == 1) { Vopros1S.SetActive(false); Vop_but1S.SetActive(true); }
+        if (FBPP.GetInt("TAC20k", 0) == 1) { Vopros2S.SetActive(false); Vop_but2S.SetActive(true); }
+        if (FBPP.GetInt("TAC21k", 0) == 1) { Vopros3S.SetActive(false); Vop_but3S.SetActive(true); }
+        if (FBPP.GetInt("TAC22k", 0) == 1) { Vopros4S.SetActive(false); Vop_but4S.SetActive(true); }
+        if (FBPP.GetInt("TAC23k", 0) == 1) { Vopros5S.SetActive(false); Vop_but5S.SetActive(true); }
+        if (FBPP.GetInt("TAC24k", 0) == 1) { Vopros6S.SetActive(false); Vop_but6S.SetActive(true); }
+        if (FBPP.GetInt("TAC25k", 0) == 1) { Vopros7S.SetActive(false); Vop_but7S.SetActive(true); }
+        if (FBPP.GetInt("TAC26k", 0) == 1) { Vopros8S.SetActive(false); Vop_but8S.SetActive(true); }
+        if (FBPP.GetInt("TAC27k", 0) == 1) { Vopros9S.SetActive(false); Vop_but9S.SetActive(true); }
     }
 
     

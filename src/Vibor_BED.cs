@@ -834,25 +834,25 @@ public class Vibor_BED : MonoBehaviour
                 Uron_sebe_cup.SetActive(true);
                 // HP never drops below 1 from this card. For example, HP 1 becomes 1, HP 3 becomes
                 // 1 and HP 5 becomes 3.
-                if (GlobalSet.HP_Cap < 2) { GlobalSet.HP_Cap = 1; } else { GlobalSet.HP_Cap = GlobalSet.HP_Cap - 2; }
+                if (GlobalSet.HP_Cap <= 2) { GlobalSet.HP_Cap = 1; } else { GlobalSet.HP_Cap = GlobalSet.HP_Cap - 2; }
                 StartCoroutine(Effeckt_def_IE());
             }
             if (Hero_bez == 2)
             {
                 Uron_sebe_ing.SetActive(true);
-                if (GlobalSet.HP_Ing < 2) { GlobalSet.HP_Ing = 1; } else { GlobalSet.HP_Ing = GlobalSet.HP_Ing - 2; }
+                if (GlobalSet.HP_Ing <= 2) { GlobalSet.HP_Ing = 1; } else { GlobalSet.HP_Ing = GlobalSet.HP_Ing - 2; }
                 StartCoroutine(Effeckt_def_IE());
             }
             if (Hero_bez == 3)
             {
                 Uron_sebe_med.SetActive(true);
-                if (GlobalSet.HP_Med < 2) { GlobalSet.HP_Med = 1; } else { GlobalSet.HP_Med = GlobalSet.HP_Med - 2; }
+                if (GlobalSet.HP_Med <= 2) { GlobalSet.HP_Med = 1; } else { GlobalSet.HP_Med = GlobalSet.HP_Med - 2; }
                 StartCoroutine(Effeckt_def_IE());
             }
             if (Hero_bez == 4)
             {
                 Uron_sebe_pil.SetActive(true);
-                if (GlobalSet.HP_Pil < 2) { GlobalSet.HP_Pil = 1; } else { GlobalSet.HP_Pil = GlobalSet.HP_Pil - 2; }
+                if (GlobalSet.HP_Pil <= 2) { GlobalSet.HP_Pil = 1; } else { GlobalSet.HP_Pil = GlobalSet.HP_Pil - 2; }
                 StartCoroutine(Effeckt_def_IE());
             }
         }

@@ -153,6 +153,7 @@ public partial class Vibor_POD : MonoBehaviour
             if (mesto1_cup & mesto2_cup & mesto3_cup & mesto4_cup & mesto5_cup)
             {
                 idi_nahuy = true;
+                return;
             }
         }
 
@@ -161,6 +162,7 @@ public partial class Vibor_POD : MonoBehaviour
             if (mesto1_ing & mesto2_ing & mesto3_ing & mesto4_ing & mesto5_ing)
             {
                 idi_nahuy = true;
+                return;
             }
         }
 
@@ -169,6 +171,7 @@ public partial class Vibor_POD : MonoBehaviour
             if (mesto1_med & mesto2_med & mesto3_med & mesto4_med & mesto5_med)
             {
                 idi_nahuy = true;
+                return;
             }
         }
 
@@ -176,8 +179,6 @@ public partial class Vibor_POD : MonoBehaviour
         {
             if (mesto1_pil & mesto2_pil & mesto3_pil & mesto4_pil & mesto5_pil)
             {
-                // Only hero 4 returns here once the flag is set. Heroes 1 to 3 set idi_nahuy and
-                // still go on to draw and show a card.
                 idi_nahuy = true;
                 return;
             }

@@ -253,9 +253,8 @@ public partial class Vibor_POD : MonoBehaviour
     }
     /// <summary>
     /// Inserts value at index into a copy one longer than array, but only commits the copy when
-    /// Vibor is not already present from index onward; otherwise it draws again through
-    /// Random_vibor. The duplicate check compares against Vibor, not against value, so callers
-    /// passing another value are checked against the last drawn number.
+    /// value is not already present from index onward; otherwise it draws again through
+    /// Random_vibor.
     /// </summary>
     public void Insert(ref float[] array, float value, int index)
     {
@@ -301,7 +300,7 @@ public partial class Vibor_POD : MonoBehaviour
         // Only positions from index onward are scanned; with index 0 that covers the whole pool.
         for (int i = index; i < array.Length; i++)
         {
-            if (array[i] == Vibor)
+            if (array[i] == value)
             {
                 provtrka = true;
             }
@@ -412,9 +411,6 @@ public partial class Vibor_POD : MonoBehaviour
     {
         if (Mesto_card1_cup > 0)
         {
-            // Because Insert checks for duplicates against Vibor, not against this value, the
-            // saved card goes into the pool unless Vibor already appears there. If it does, the
-            // saved value is dropped and a random draw is added instead.
             Insert(ref myArray, Mesto_card1_cup, 0);
 
             Cards[(int)Mesto_card1_cup].GetComponent<Animator>().SetInteger("yes", 1);

@@ -134,9 +134,9 @@ public class Creat_hero : MonoBehaviour
         BG_cup.SetActive(true);
         Name_CAP.SetActive(true);
 
-        // && binds tighter than ||, so the voice shows if either pair holds. In round 8 it still
-        // shows unless R11_Lock_DV is also set.
-        if(!LocalizedText_dial_new.MED_Otpizdil && GlobalSet.RAUND != 8  || !LocalizedText_dial_new.R11_Lock_DV && GlobalSet.RAUND != 11)
+        // && binds tighter than ||, so the voice shows if either pair holds. Outside round 11 the
+        // second pair is false, so only the MED_Otpizdil/round 8 check matters.
+        if(!LocalizedText_dial_new.MED_Otpizdil && GlobalSet.RAUND != 8  || !LocalizedText_dial_new.R11_Lock_DV && GlobalSet.RAUND == 11)
             Vois_Cap.SetActive(true);
 
         // HERO is set before the death check and the Random_vois guard below, because both rely on

@@ -115,8 +115,6 @@ namespace Assets.SimpleLocalization
 					LocalizationManager.Language = "中国人";
 					break;
 				
-				// Thai can be picked from the system language, but no Language_save index maps to
-				// it.
 				case SystemLanguage.Thai:
 					LocalizationManager.Language = "แบบไทย";
 					break;
@@ -136,7 +134,7 @@ namespace Assets.SimpleLocalization
 		}
 		
 		/// <summary>
-		/// Language_save indexes 0 to 23 map to names. Any other value leaves the current language
+		/// Language_save indexes 0 to 24 map to names. Any other value leaves the current language
 		/// unchanged.
 		/// </summary>
 		public void Setlanguage ()
@@ -260,6 +258,11 @@ namespace Assets.SimpleLocalization
 			else if (FBPP.GetInt ("Language_save",0) == 23)
 			{
 				LocalizationManager.Language = "中国人";
+			}
+			
+			else if (FBPP.GetInt ("Language_save",0) == 24)
+			{
+				LocalizationManager.Language = "แบบไทย";
 			}
 		}
 	}

@@ -242,9 +242,14 @@ namespace Assets.SimpleLocalization
 						INTRO_EN.SetActive(true);
 						ChangeVois.value = 1;
 						break;
-					// SystemLanguage.Thai has no case here, so a Thai system gets English. The
-					// dropdown still offers Thai at index 24, and Example_logo maps Thai to its
-					// own key.
+					case SystemLanguage.Thai:
+						LocalizationManager.Language = "แบบไทย";
+						Navik.GetComponent<VideoPlayer>().clip = NAVIK_EN;
+						NavikUP.GetComponent<VideoPlayer>().clip = NAVIKUP_EN;
+						INTRO_RUS.SetActive(false);
+						INTRO_EN.SetActive(true);
+						ChangeVois.value = 1;
+						break;
 					default:
                         LocalizationManager.Language = "English";
                         Navik.GetComponent<VideoPlayer>().clip = NAVIK_EN;

@@ -17,9 +17,7 @@ namespace Assets.SimpleLocalization
         {
             // Read comes first so that the file is loaded before the Language assignments below.
             LocalizationManager.Read("Localization");
-            // Keys must match the strings Example_GAME uses for the same language. Thai has its
-            // own case here, so a Thai system gets "แบบไทย" in this scene but English from
-            // Example_GAME's switch.
+            // Keys must match the strings Example_GAME uses for the same language.
             switch (Application.systemLanguage)
             {
                 case SystemLanguage.German:

@@ -3242,6 +3242,7 @@ namespace Assets.SimpleLocalization
         public void ORT_dial_Raund11_245()//244
         {
             R11_au4.GetComponent<AudioSource>().Play();
+            GetComponent<Text>().text = string.Empty;
             dial_text = 244;
             Localize();
             LocalizationManager.LocalizationChanged += Localize;
