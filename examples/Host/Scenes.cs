@@ -1,0 +1,153 @@
+// The four scenes of the build, as the absent scene files would hold them: every script of the
+// game in the scene where its code says it lives, on the object its callers reach it through,
+// with the array lengths the code indexes. Objects a script names in its fields are furnished
+// by the engine stand-in (one object a name).
+using System;
+using System.Linq;
+using Assets.SimpleLocalization;
+using UnityEngine;
+
+namespace Host
+{
+    public static partial class Scenes
+    {
+        public static void Register()
+        {
+            Engine.RegisterScene(0, Logo);
+            Engine.RegisterScene(1, MainMenu);
+            Engine.RegisterScene(2, Board);
+            Engine.RegisterScene(3, Ending);
+        }
+
+        /// <summary>The scene's object of that name, or a new one.</summary>
+        public static GameObject Obj(string name, bool active = true)
+        {
+            var g = Engine.Objects.FirstOrDefault(o => o.name == name) ?? new GameObject(name);
+            g.SetActive(active);
+            return g;
+        }
+
+        /// <summary>A script on its own object, named after its class.</summary>
+        static T Add<T>() where T : Component => Obj(typeof(T).Name).AddComponent<T>();
+
+        /// <summary>A script on the object of that name (the one its callers reach it through).</summary>
+        static T On<T>(string objectName, bool enabled = true) where T : Behaviour
+        {
+            var c = Obj(objectName, Engine.Objects.FirstOrDefault(o => o.name == objectName)?.activeSelf ?? true).AddComponent<T>();
+            c.enabled = enabled;
+            return c;
+        }
+
+        static void Add(params Type[] scripts)
+        {
+            foreach (var t in scripts) Obj(t.Name).AddComponent(t);
+        }
+
+        /// <summary>The loading screen: inactive until a caller sets Loading.loadLevel and shows it.</summary>
+        static void LoadingScreen()
+        {
+            Obj("LoadingScreen").AddComponent<Loading>();
+            Obj("LoadingScreen", false);
+        }
+
+        static void Logo()
+        {
+            Add<EscapeLogo>();
+            Add<Example_logo>();
+            LoadingScreen();
+            Add(typeof(procenti));
+        }
+
+        static void MainMenu()
+        {
+            Add<Start_game>();
+            Obj("GlavMenu", false).AddComponent<menuKn>();
+            Add<Example>();
+            Obj("NewGame", false).AddComponent<new_game_script>();
+            On<Gamepad_2>("NewGame", false);
+            Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
+                typeof(InputFieldGetString), typeof(VideoMenu), typeof(Gamepad_1), typeof(kard_end_menu), typeof(kard_end_open),
+                typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
+            foreach (var key in new[] { "A", "B", "C" }) Obj(key).transform.SetParent(Obj("keyboard").transform);
+            foreach (var key in new[] { "A", "B", "C" }) Obj(key).AddComponent<KeyboardKey>();
+            Shared();
+            LoadingScreen();
+            Obj("settings", false); Obj("LOAD", false); Obj("Sprav", false); Obj("Koll", false); Obj("Uprav", false);
+        }
+
+        /// <summary>Scripts that stand in scenes 1 and 2 alike.</summary>
+        static void Shared()
+        {
+            Add(typeof(Kollection), typeof(Kollection1), typeof(Kollection_str), typeof(Kollection_tact), typeof(Kollection_UP),
+                typeof(SPRAVKA), typeof(LocalizedText), typeof(LocalizedDropdown), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
+            On<LOAD_WEEK>("LOAD_Slot1_nedelya");
+            On<LOAD_WEEK1>("LOAD_Slot2_nedelya");
+            On<LOAD_WEEK2>("LOAD_Slot3_nedelya");
+        }
+
+        static void Board()
+        {
+            Add<Rumble>();
+            var music = Add<Music_val>();
+            music.PlayList = Enumerable.Range(1, 17).Select(i => new AudioClip { name = "Track" + i }).ToArray();
+            music.Clip_enable = new bool[17];
+            var dial = Add<LocalizedText_dial_new>();
+            dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
+            Add(typeof(FBPP_Menedger));
+            Add<MENU>();
+            Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
+                typeof(LOAD_UP), typeof(SAVE_UP), typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
+            var pod = Fresh<Vibor_POD>();
+            pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
+            foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
+            Fresh<DiceCheckZoneScript6>().Blood = Enumerable.Range(0, 9).Select(i => Obj("Blood" + i)).ToArray();
+            foreach (var name in new[] { "Activ_muve_CAP", "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) On<PressE>(name);
+            var getony = Fresh<GETONY>();
+            getony.Podt.AddComponent<PressE1>();
+            getony.Button_FATE.AddComponent<PressQ>();
+            Fresh<OTLADKA>().FATE_ACT_BUT.AddComponent<Gamepad_OTL>();
+            Fresh<MonitoringStats>().Camera.AddComponent<Gamepad_camera>();
+            var navig = Fresh<Navig_dial>();
+            var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
+            dial.Olders_pad = navig.Olders_PAD;
+            Fresh<MENU>().Otdely_Gamepad = olders;
+            dial.Olders_educ = Fresh<Otdely_gamepad1>().gameObject;
+            var tactika = Fresh<TACTIKA>();
+            tactika.But_Pr.AddComponent<But_uprav>();
+            tactika.Ekran.AddComponent<But_uprav1>();
+            Fresh<Vibor_BED>().BED_ACT_GO.AddComponent<PressF3>();
+            Add(typeof(Enter), typeof(Probel), typeof(Bezumie), typeof(Bedstvie), typeof(Avtoremont_bat1), typeof(HP_CAP),
+                typeof(Povezlo), typeof(Prevozm), typeof(Prodoljat), typeof(Soberis), typeof(Zapasi), typeof(BEZ_Void), typeof(INTRO),
+                typeof(StartGameDoska), typeof(StartGame), typeof(Gamepad_story), typeof(Story_card), typeof(Story_card2),
+                typeof(Story_card3), typeof(Navik_but), typeof(Vibor_PAD), typeof(Vibor_card1in3), typeof(Interfaace_def),
+                typeof(Educ_1), typeof(DAM_info), typeof(Sudba), typeof(POV_UP), typeof(POV_OR), typeof(POV_ME), typeof(POV_KA),
+                typeof(POV_NA), typeof(POV_OB), typeof(POV_DV), typeof(DiceNumberTextScript), typeof(Vois_bed), typeof(Vois_char),
+                typeof(LocalizedDropdownOut), typeof(LocalizedTextOut), typeof(LocalizedTextOuStart), typeof(LocalizedTextOut1),
+                typeof(LocalizedTextOut2), typeof(LocalizedTextDialog), typeof(d1), typeof(dial1), typeof(Text_Out),
+                typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
+                typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
+            On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
+            Shared();
+            LoadingScreen();
+            Obj("Main Camera").AddComponent<Camera>();
+            // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
+            var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
+            var controller = Obj("Animator controller").AddComponent<Animator>();
+            foreach (var t in typeof(MENU).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(StateMachineBehaviour)) && t != typeof(END_exit)))
+                (t.Name.StartsWith("DAM_") ? board : controller).behaviours.Add((StateMachineBehaviour)Activator.CreateInstance(t));
+        }
+
+        static void Ending()
+        {
+            Add<END_OPEN>();
+            Add<Example_END>();
+            Add(typeof(Cup_end_en), typeof(Ing_end_text), typeof(Med_end_text), typeof(Pil_text_end), typeof(LocalizedText),
+                typeof(TitulText), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
+            Obj("END").AddComponent<Animator>().behaviours.Add(new END_exit());
+        }
+
+        /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>
+        static T Fresh<T>() where T : Component =>
+            Engine.Objects.SelectMany(g => g.GetComponents()).OfType<T>().FirstOrDefault() ?? Add<T>();
+    }
+}
