@@ -46,6 +46,16 @@ public static class Fresh
         Host.Commands.Wait(Host.Commands.Step);
     }
 
+    /// <summary>From the start to the board (scene 2) as a player does: title, main menu, new game.</summary>
+    public static void Board(params string[] newGameClicks)
+    {
+        Boot();
+        Run("wait 8", "press Space", "wait 10", "click menuKn.StartGame");
+        Run(newGameClicks.Length > 0 ? newGameClicks : new[] { "click new_game_script.StartSinglePlay", "click new_game_script.Сomplexity1" });
+        Run("click new_game_script.Proverka_Single", "wait 3");
+        Assert.Equal(2, Engine.ActiveScene);
+    }
+
     public static void Run(params string[] lines)
     {
         foreach (var l in lines) Host.Commands.Run(l, TextWriter.Null);

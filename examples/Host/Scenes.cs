@@ -130,6 +130,13 @@ namespace Host
             Shared();
             LoadingScreen();
             Obj("Main Camera").AddComponent<Camera>();
+            var dice = Fresh<DICE>();
+            var dies = new[] { dice.DICE1, dice.DICE2, dice.DICE3, dice.DICE4, dice.DICE5 };
+            var zones = new Component[] { Fresh<DiceCheckZoneScript1>(), Fresh<DiceCheckZoneScript2>(), Fresh<DiceCheckZoneScript3>(),
+                Fresh<DiceCheckZoneScript4>(), Fresh<DiceCheckZoneScript5>() };
+            for (int n = 1; n <= 5; n++)
+                Die(n, dies[n - 1], zones[n - 1].gameObject, new Vector3(0, n == 1 ? 12 : 13, 0), 1000);
+            Die(6, Fresh<Dice_bez>().DICE6, Fresh<DiceCheckZoneScript6>().gameObject, new Vector3(-100, -35, 900), 10);
             // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
             var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
             var controller = Obj("Animator controller").AddComponent<Animator>();
@@ -144,6 +151,33 @@ namespace Host
             Add(typeof(Cup_end_en), typeof(Ing_end_text), typeof(Med_end_text), typeof(Pil_text_end), typeof(LocalizedText),
                 typeof(TitulText), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
             Obj("END").AddComponent<Animator>().behaviours.Add(new END_exit());
+        }
+
+        /// <summary>
+        /// Die n on a tray of its own, with six face markers "Siden-k" at unit offsets (opposite faces
+        /// sum to 7), and its zone a thin trigger box at the height of the die's lowest point once it
+        /// lies where the throw puts it (<paramref name="thrownTo"/>).
+        /// </summary>
+        static void Die(int n, GameObject die, GameObject zone, Vector3 thrownTo, float width)
+        {
+            var tray = Obj("Tray" + n).transform;
+            tray.position = new Vector3(10000 * n, 0, 0);
+            die.transform.SetParent(tray);
+            die.AddComponent<Rigidbody>();
+            die.AddComponent<BoxCollider>();
+            var faces = new[] { (1, new Vector3(1, 0, 0)), (6, new Vector3(-1, 0, 0)), (2, new Vector3(0, 1, 0)),
+                (5, new Vector3(0, -1, 0)), (3, new Vector3(0, 0, 1)), (4, new Vector3(0, 0, -1)) };
+            foreach (var (k, offset) in faces)
+            {
+                var side = new GameObject($"Side{n}-{k}");
+                side.transform.SetParent(die.transform);
+                side.transform.localPosition = offset;
+                side.AddComponent<BoxCollider>();
+            }
+            zone.transform.position = tray.position + thrownTo - new Vector3(0, 1, 0);
+            var box = zone.AddComponent<BoxCollider>();
+            box.isTrigger = true;
+            box.size = new Vector3(width, 0.5f, width);
         }
 
         /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>

@@ -240,6 +240,7 @@ namespace UnityEngine
                 {
                     var existing = Objects.SelectMany(g => g.components).FirstOrDefault(type.IsInstanceOfType);
                     if (existing != null) return existing;
+                    return new GameObject(type.Name).AddComponent(type);
                 }
                 var concrete = type == typeof(Collider) ? typeof(BoxCollider) : type;
                 return concrete.IsAbstract ? null : (named ?? new GameObject(name)).GetComponent(concrete);
