@@ -165,6 +165,11 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine)
         {
+            if (!gameObject.activeInHierarchy)
+            {
+                Console.Error.WriteLine($"[engine] Coroutine couldn't be started because the game object '{name}' is inactive!");
+                return null;
+            }
             var c = new Coroutine { routine = routine };
             c.stack.Push(routine);
             coroutines.Add(c);
