@@ -115,6 +115,10 @@ namespace Host
             var tactika = Fresh<TACTIKA>();
             tactika.But_Pr.AddComponent<But_uprav>();
             tactika.Ekran.AddComponent<But_uprav1>();
+            // The tactic screen: raised by RAUDS at a new round, closed by its own Tacktita_exit; hidden in round 1.
+            Fresh<RAUDS>().TACTIKA = tactika.Tactika = tactika.gameObject;
+            tactika.But_Pr.transform.SetParent(tactika.transform); tactika.Ekran.transform.SetParent(tactika.transform);
+            tactika.gameObject.SetActive(false);
             Fresh<Vibor_BED>().BED_ACT_GO.AddComponent<PressF3>();
             Add(typeof(Enter), typeof(Probel), typeof(Bezumie), typeof(Bedstvie), typeof(Avtoremont_bat1), typeof(HP_CAP),
                 typeof(Povezlo), typeof(Prevozm), typeof(Prodoljat), typeof(Soberis), typeof(Zapasi), typeof(BEZ_Void), typeof(INTRO),
