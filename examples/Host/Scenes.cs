@@ -63,8 +63,10 @@ namespace Host
             Add<Start_game>();
             Obj("GlavMenu", false).AddComponent<menuKn>();
             Add<Example>();
-            Obj("NewGame", false).AddComponent<new_game_script>();
-            On<Gamepad_2>("NewGame", false);
+            var newGame = Obj("NewGame", false).AddComponent<new_game_script>();
+            var pad = On<Gamepad_2>("NewGame", false);
+            (pad.BUT1, pad.BUT2, pad.BUT3, pad.BUT4) = (Button("SinglePlay", newGame.StartSinglePlay),
+                Button("MultyPlay", newGame.StartMultyPlay), Button("EducationBut", newGame.EducationBut), Button("Start_new", newGame.Proverka_Single));
             Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
                 typeof(InputFieldGetString), typeof(VideoMenu), typeof(Gamepad_1), typeof(kard_end_menu), typeof(kard_end_open),
                 typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
@@ -72,7 +74,7 @@ namespace Host
             foreach (var key in new[] { "A", "B", "C" }) Obj(key).AddComponent<KeyboardKey>();
             Shared();
             LoadingScreen();
-            Obj("settings", false); Obj("LOAD", false); Obj("Sprav", false); Obj("Koll", false); Obj("Uprav", false);
+            Obj("complexity", false); Obj("settings", false); Obj("LOAD", false); Obj("Sprav", false); Obj("Koll", false); Obj("Uprav", false);
         }
 
         /// <summary>Scripts that stand in scenes 1 and 2 alike.</summary>
@@ -178,6 +180,14 @@ namespace Host
             var box = zone.AddComponent<BoxCollider>();
             box.isTrigger = true;
             box.size = new Vector3(width, 0.5f, width);
+        }
+
+        /// <summary>The scene's button of that name, its onClick calling <paramref name="call"/> (the scene's persistent listener).</summary>
+        static GameObject Button(string name, UnityEngine.Events.UnityAction call)
+        {
+            var g = Engine.Objects.FirstOrDefault(o => o.name == name) ?? new GameObject(name);
+            g.GetComponent<UnityEngine.UI.Button>().onClick.AddListener(call);
+            return g;
         }
 
         /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>

@@ -1,0 +1,53 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class J06_NewGameTests
+{
+    static new_game_script NewGameScreen()
+    {
+        Fresh.Boot();
+        Fresh.Run("wait 8", "press Space", "wait 10", "click menuKn.StartGame");
+        return Fresh.The<new_game_script>();
+    }
+
+    [Fact]
+    public void MultiplayerNamesAndDropdownsReachTheBoard()
+    {
+        var screen = NewGameScreen();
+        SAVE.Download = 4; // a Continue earlier in the session
+        Fresh.Run("click new_game_script.StartMultyPlay", "click new_game_script.Сomplexity3");
+        screen.Name1.GetComponent<Text>().text = "Ann"; // typed; the other three names left empty
+        int[] picks = { 3, 0, 1, 2 };
+        (screen.Play1DD.value, screen.Play2DD.value, screen.Play3DD.value, screen.Play4DD.value) = (picks[0], picks[1], picks[2], picks[3]);
+        Fresh.Run("click new_game_script.Proverka_Single", "wait 3");
+        Assert.Equal(2, Engine.ActiveScene);
+        Assert.Equal((2f, 3f, 0), (GlobalSet.MODE, GlobalSet.complexity, SAVE.Download));
+        Assert.True(GlobalSet.NOT_education && !GlobalSet.education); // tutorial toggle left off
+        Assert.Equal(new[] { picks[0] + 1f, picks[1] + 1f, picks[2] + 1f, picks[3] + 1f },
+            new[] { Multyplayer.PlayerF1, Multyplayer.PlayerF2, Multyplayer.PlayerF3, Multyplayer.PlayerF4 });
+        Assert.Equal(("Ann", "Player 2", "Player 4"), (Multyplayer.PlayerNAME1, Multyplayer.PlayerNAME2, Multyplayer.PlayerNAME4));
+        // Piece 1 belongs to player PlayerF1, whose name the board shows.
+        Assert.Equal(Multyplayer.PlayerNAME4, Fresh.The<Multyplayer>().PlayerNG.GetComponent<Text>().text);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void PadPicksModeAndTutorialButNotUnderTheComplexityPanel()
+    {
+        var pad = NewGameScreen().NewGame.GetComponent<Gamepad_2>();
+        Fresh.Run("press dpadRight", "press dpadRight", "press buttonSouth");
+        Assert.Equal(2f, GlobalSet.MODE);
+        Fresh.Run("press dpadLeft", "press buttonSouth");
+        Assert.Equal(1f, GlobalSet.MODE);
+        Fresh.Run("press start", "press dpadRight");
+        Assert.False(pad.enabled);
+        Assert.Equal(1f, pad.Vibor);
+        Fresh.Run("click new_game_script.Сomplexity1", "press start", "press dpadRight", "press dpadRight", "press buttonSouth");
+        Fresh.Run("press dpadRight", "press buttonSouth", "wait 3");
+        Assert.Equal(2, Engine.ActiveScene);
+        Assert.Equal((1f, 1f), (GlobalSet.MODE, GlobalSet.complexity));
+        Assert.True(GlobalSet.education && !GlobalSet.NOT_education);
+        Assert.Empty(Engine.Errors);
+    }
+}
