@@ -34,13 +34,13 @@ public static class Fresh
 
     static object Copy(object v) => v is Array a ? a.Clone() : v;
 
-    /// <summary>Statics back to their first values, an empty save folder, scene 0 loaded.</summary>
-    public static void Boot(SystemLanguage language = SystemLanguage.English)
+    /// <summary>Statics back to their first values, an empty save folder (or the last one: a restart), scene 0 loaded.</summary>
+    public static void Boot(SystemLanguage language = SystemLanguage.English, bool keepSaves = false)
     {
         foreach (var (f, v) in firstValues) f.SetValue(null, Copy(v));
         foreach (var f in collections) f.FieldType.GetMethod("Clear")?.Invoke(f.GetValue(null), null);
         var dir = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
-        Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
+        if (!keepSaves) Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
         Application.systemLanguage = language;
         Host.Commands.Boot();
         Host.Commands.Wait(Host.Commands.Step);

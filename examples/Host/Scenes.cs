@@ -61,13 +61,16 @@ namespace Host
         static void MainMenu()
         {
             Add<Start_game>();
-            Obj("GlavMenu", false).AddComponent<menuKn>();
+            var menu = Obj("GlavMenu", false).AddComponent<menuKn>();
             Add<Example>();
             var newGame = Obj("NewGame", false).AddComponent<new_game_script>();
             var pad = On<Gamepad_2>("NewGame", false);
             (pad.BUT1, pad.BUT2, pad.BUT3, pad.BUT4) = (Button("SinglePlay", newGame.StartSinglePlay),
                 Button("MultyPlay", newGame.StartMultyPlay), Button("EducationBut", newGame.EducationBut), Button("Start_new", newGame.Proverka_Single));
-            Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
+            var load = On<LOAD_UP2>("LOAD");
+            (load.vibor1, load.vibor2, load.vibor3) = (Button("LOAD_But1", menu.LoadGame), Button("LOAD_But2", menu.LoadGame_slot2),
+                Button("LOAD_But3", menu.LoadGame_slot3));
+            Add(typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
                 typeof(InputFieldGetString), typeof(VideoMenu), typeof(Gamepad_1), typeof(kard_end_menu), typeof(kard_end_open),
                 typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
             foreach (var key in new[] { "A", "B", "C" }) Obj(key).transform.SetParent(Obj("keyboard").transform);
@@ -82,6 +85,16 @@ namespace Host
         {
             Add(typeof(Kollection), typeof(Kollection1), typeof(Kollection_str), typeof(Kollection_tact), typeof(Kollection_UP),
                 typeof(SPRAVKA), typeof(LocalizedText), typeof(LocalizedDropdown), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
+            // A slot's panels stay hidden until SAVE_MENU finds the slot saved.
+            foreach (var n in "123")
+            {
+                Obj("LOAD_But" + n, false);
+                foreach (var part in new[] { "", "_regim", "_comp", "_nedelya", "_players" })
+                {
+                    Obj("LOAD_Slot" + n + part, false);
+                    if (Engine.ActiveScene == 2) Obj("Slot" + n + part, false);
+                }
+            }
             On<LOAD_WEEK>("LOAD_Slot1_nedelya");
             On<LOAD_WEEK1>("LOAD_Slot2_nedelya");
             On<LOAD_WEEK2>("LOAD_Slot3_nedelya");
@@ -96,9 +109,18 @@ namespace Host
             var dial = Add<LocalizedText_dial_new>();
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
             Add(typeof(FBPP_Menedger));
-            Add<MENU>();
+            var menu = Add<MENU>();
+            // The pause menu's save page (3) and load page (4), each with its pad and buttons.
+            (menu.POD3, menu.POD4) = (Obj("SAVE_page", false), Obj("LOAD_page", false));
+            var save = Fresh<SAVE>();
+            var saveUp = On<SAVE_UP>("SAVE_page");
+            (saveUp.vibor1, saveUp.vibor2, saveUp.vibor3) = (Button("SAVE_But1", save.SAVE_GAME), Button("SAVE_But2", save.SAVE_GAME_SLOT2),
+                Button("SAVE_But3", save.SAVE_GAME_SLOT3));
+            var loadUp = On<LOAD_UP>("LOAD_page");
+            (loadUp.vibor1, loadUp.vibor2, loadUp.vibor3, loadUp.vibor4) = (Button("LOAD_But1", save.GAME_LOAD1),
+                Button("LOAD_But2", save.GAME_LOAD2), Button("LOAD_But3", save.GAME_LOAD3), Button("LOAD_ButAV", save.GAME_LOADAV));
             Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
-                typeof(LOAD_UP), typeof(SAVE_UP), typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
+                typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
             var pod = Fresh<Vibor_POD>();
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
