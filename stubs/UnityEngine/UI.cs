@@ -16,6 +16,16 @@ namespace UnityEngine.Events
         public void AddListener(UnityAction call) => calls.Add(call);
         public void Invoke() { foreach (var c in calls.ToList()) c(); }
     }
+
+    public delegate void UnityAction<T0>(T0 arg0);
+
+    /// <summary>A value-changed event: the scene's listeners get the new value.</summary>
+    public class UnityEvent<T0>
+    {
+        readonly List<UnityAction<T0>> calls = new List<UnityAction<T0>>();
+        public void AddListener(UnityAction<T0> call) => calls.Add(call);
+        public void Invoke(T0 arg0) { foreach (var c in calls.ToList()) c(arg0); }
+    }
 }
 
 namespace UnityEngine.UI
@@ -61,8 +71,11 @@ namespace UnityEngine.UI
         }
 
         Text caption;
+        int current;
         public List<OptionData> options { get; set; } = new List<OptionData>();
-        public int value { get; set; }
+        /// <summary>As in Unity, a new value raises onValueChanged.</summary>
+        public int value { get => current; set { if (current == value) return; current = value; onValueChanged.Invoke(value); } }
+        public UnityEvent<int> onValueChanged { get; } = new UnityEvent<int>();
         public Text captionText => caption ??= new GameObject(name + " Label").AddComponent<Text>();
     }
 
@@ -71,12 +84,19 @@ namespace UnityEngine.UI
         float current;
         public float minValue { get; set; }
         public float maxValue { get; set; } = 1f;
-        public float value { get => current; set => current = Math.Clamp(value, minValue, maxValue); }
+        public float value
+        {
+            get => current;
+            set { var v = Math.Clamp(value, minValue, maxValue); if (v == current) return; current = v; onValueChanged.Invoke(v); }
+        }
+        public UnityEvent<float> onValueChanged { get; } = new UnityEvent<float>();
     }
 
     public class Toggle : Selectable
     {
-        public bool isOn { get; set; }
+        bool on;
+        public bool isOn { get => on; set { if (on == value) return; on = value; onValueChanged.Invoke(value); } }
+        public UnityEvent<bool> onValueChanged { get; } = new UnityEvent<bool>();
     }
 
     public class InputField : Selectable
