@@ -6,6 +6,7 @@ using System;
 using System.Linq;
 using Assets.SimpleLocalization;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Host
 {
@@ -61,12 +62,33 @@ namespace Host
         static void MainMenu()
         {
             Add<Start_game>();
-            Obj("GlavMenu", false).AddComponent<menuKn>();
-            Add<Example>();
+            Obj("Start_but", false); Obj("BG", false); Obj("Mus", false);
+            var menu = Obj("GlavMenu", false).AddComponent<menuKn>();
+            // What the menu's controls call (Con is Continue, Down is Download).
+            OnClick(menu.Start, menu.StartGame); OnClick(menu.Con, menu.LoadGame_AV); OnClick(menu.Down, menu.Open_LOAD);
+            OnClick(menu.Set, menu.Settings); OnClick(menu.Exit, menu.ExitGame);
+            var example = Add<Example>();
             Obj("NewGame", false).AddComponent<new_game_script>();
             On<Gamepad_2>("NewGame", false);
-            Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
-                typeof(InputFieldGetString), typeof(VideoMenu), typeof(Gamepad_1), typeof(kard_end_menu), typeof(kard_end_open),
+            // The pads of the settings and load panels, and the new-game video, wait on their panels.
+            var rows = Obj("settings", false).AddComponent<SettingM_UP>();
+            // The pad's rows are the panel's controls: 2 controls page, 3-4 volumes, 5 fullscreen, 6 quality (6 levels),
+            // 7 resolution (5), 8 voice (2), 9 language; their changes call the menu's handlers.
+            rows.vibor3 = menu.SL_Music; rows.vibor4 = menu.SL_Sound; rows.vibor6 = menu.QualDD.gameObject;
+            rows.vibor7 = menu.resolutionDropdown.gameObject; rows.vibor8 = example.SetVoisDP.gameObject;
+            rows.vibor9 = example.SetLocalizedDP.gameObject;
+            OnClick(rows.vibor2, menu.Open_up);
+            menu.SL_Music.GetComponent<Slider>().onValueChanged.AddListener(v => menu.Music_change());
+            menu.SL_Sound.GetComponent<Slider>().onValueChanged.AddListener(v => menu.Sound_change());
+            rows.vibor5.GetComponent<Toggle>().onValueChanged.AddListener(menu.ChangeFullscreenMode);
+            menu.QualDD.onValueChanged.AddListener(menu.ChangeQuality);
+            menu.resolutionDropdown.onValueChanged.AddListener(menu.ChangeResolution);
+            example.SetVoisDP.onValueChanged.AddListener(v => example.SetVois());
+            example.SetLocalizedDP.onValueChanged.AddListener(v => example.Setlanguage());
+            Obj("LOAD", false).AddComponent<LOAD_UP2>();
+            Obj("vidos", false).AddComponent<VideoMenu>();
+            Add(typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
+                typeof(InputFieldGetString), typeof(Gamepad_1), typeof(kard_end_menu), typeof(kard_end_open),
                 typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
             foreach (var key in new[] { "A", "B", "C" }) Obj(key).transform.SetParent(Obj("keyboard").transform);
             foreach (var key in new[] { "A", "B", "C" }) Obj(key).AddComponent<KeyboardKey>();
@@ -116,6 +138,16 @@ namespace Host
             tactika.But_Pr.AddComponent<But_uprav>();
             tactika.Ekran.AddComponent<But_uprav1>();
             Fresh<Vibor_BED>().BED_ACT_GO.AddComponent<PressF3>();
+            // The in-game settings: the pad's rows are the panel's controls, as in the main menu.
+            var settings = Fresh<Settings_GAME>();
+            var rows = Fresh<Setting_UP>();
+            rows.vibor3 = settings.SL_Music; rows.vibor4 = settings.SL_Sound;
+            rows.vibor6 = settings.QualDD.gameObject; rows.vibor7 = settings.resolutionDropdown.gameObject;
+            settings.SL_Music.GetComponent<Slider>().onValueChanged.AddListener(v => settings.Music_change());
+            settings.SL_Sound.GetComponent<Slider>().onValueChanged.AddListener(v => settings.Sound_change());
+            rows.vibor5.GetComponent<Toggle>().onValueChanged.AddListener(settings.ChangeFullscreenMode);
+            settings.QualDD.onValueChanged.AddListener(settings.ChangeQuality);
+            settings.resolutionDropdown.onValueChanged.AddListener(settings.ChangeResolution);
             Add(typeof(Enter), typeof(Probel), typeof(Bezumie), typeof(Bedstvie), typeof(Avtoremont_bat1), typeof(HP_CAP),
                 typeof(Povezlo), typeof(Prevozm), typeof(Prodoljat), typeof(Soberis), typeof(Zapasi), typeof(BEZ_Void), typeof(INTRO),
                 typeof(StartGameDoska), typeof(StartGame), typeof(Gamepad_story), typeof(Story_card), typeof(Story_card2),
@@ -179,6 +211,8 @@ namespace Host
             box.isTrigger = true;
             box.size = new Vector3(width, 0.5f, width);
         }
+
+        static void OnClick(GameObject button, UnityEngine.Events.UnityAction call) => button.GetComponent<Button>().onClick.AddListener(call);
 
         /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>
         static T Fresh<T>() where T : Component =>
