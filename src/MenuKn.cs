@@ -186,6 +186,8 @@ public class menuKn : MonoBehaviour {
     /// the default.
     /// </summary>
     public void Load_Setting () {
+        quality = FBPP.GetInt ("quality_save", 0);
+        resolutionDropdown.value = FBPP.GetInt ("resol_save", 0);
         if (FBPP.GetFloat ("Music_save", 0) > 0) {
             GlobalSet.Music = FBPP.GetFloat ("Music_save", 0);
         }
