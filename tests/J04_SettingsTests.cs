@@ -1,0 +1,78 @@
+using System;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class J04_SettingsTests
+{
+    static float Step(GameObject slider, float from, int presses)
+    {
+        var s = slider.GetComponent<Slider>();
+        return Math.Clamp(from + presses * s.maxValue / 100f * 10f, s.minValue, s.maxValue);
+    }
+
+    [Fact]
+    public void PadSettingsAreSavedOnLeavingTheMenuAndRestoredAfterARestart()
+    {
+        Fresh.Boot();
+        Fresh.Run("wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F");
+        var menu = Fresh.The<menuKn>();
+        float music = Step(menu.SL_Music, GlobalSet.Music, -2), sound = Step(menu.SL_Sound, GlobalSet.Sound, -1);
+        Fresh.Run("press DownArrow", "press DownArrow", "press LeftArrow", "press LeftArrow", "press DownArrow", "press LeftArrow",
+            "press DownArrow", "press F", "press DownArrow", "press RightArrow", "press RightArrow",
+            "press DownArrow", "press RightArrow", "press RightArrow", "press RightArrow", "press Escape");
+        Assert.False(menu.settings.activeSelf);
+        Assert.Equal((music, sound), (GlobalSet.Music, GlobalSet.Sound));
+        Assert.Equal((2560, 1440, true), (Screen.width, Screen.height, Screen.fullScreen));
+        Assert.Equal(2, QualitySettings.GetQualityLevel());
+        Fresh.Run("press DownArrow", "press DownArrow", "press F");
+        Assert.True(menu.NewGame.activeSelf);
+
+        // A new process on the same save folder: statics back to their first values.
+        var dir = Environment.GetEnvironmentVariable(Application.DataPathVariable);
+        Fresh.Boot();
+        Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
+        Host.Commands.Boot();
+        Screen.SetResolution(1280, 720, false);
+        QualitySettings.SetQualityLevel(0);
+        Fresh.Run("wait 8");
+        Assert.Equal((music, sound), (GlobalSet.Music, GlobalSet.Sound));
+        Fresh.Run("press Space");
+        Assert.Equal((2560, 1440, 2), (Screen.width, Screen.height, QualitySettings.GetQualityLevel()));
+        // Leaving the menu again keeps them: the board's settings read the same file.
+        Screen.SetResolution(1280, 720, false);
+        QualitySettings.SetQualityLevel(0);
+        Fresh.Run("wait 2", "click menuKn.StartGame", "click new_game_script.StartSinglePlay", "click new_game_script.Сomplexity1",
+            "click new_game_script.Proverka_Single", "wait 3");
+        Assert.Equal(2, Engine.ActiveScene);
+        Assert.Equal((2560, 1440, 2), (Screen.width, Screen.height, QualitySettings.GetQualityLevel()));
+        Assert.Equal(music, Fresh.The<Settings_GAME>().SL_Music.GetComponent<Slider>().value);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void PadRowsWrapAndSlidersStopAtTheirBounds()
+    {
+        Fresh.Boot();
+        Fresh.Run("wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F");
+        var pad = Fresh.The<SettingM_UP>();
+        Fresh.Run("press UpArrow");
+        Assert.Equal((11f, 11), (pad.Vibor, pad.Strelka.GetComponent<Animator>().GetInteger("Vibor")));
+        for (int i = 0; i < 7; i++) Fresh.Run("press DownArrow");
+        var resolution = pad.vibor7.GetComponent<Dropdown>();
+        for (int i = 1; i <= 5; i++) { Fresh.Run("press RightArrow"); Assert.Equal(i % 5, resolution.value); }
+        Fresh.Run("press LeftArrow");
+        Assert.Equal(4, resolution.value);
+        Assert.Equal(3840, Screen.width);
+
+        Fresh.Board();
+        var game = Fresh.The<Setting_UP>();
+        game.gameObject.SetActive(true);
+        Fresh.Run("press UpArrow");
+        Assert.Equal(11f, game.Vibor);
+        Fresh.Run("press DownArrow", "press DownArrow", "press DownArrow");
+        for (int i = 0; i < 12; i++) Fresh.Run("press RightArrow");
+        Assert.Equal(game.vibor3.GetComponent<Slider>().maxValue, GlobalSet.Music);
+        Assert.Empty(Engine.Errors);
+    }
+}
