@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using Assets.SimpleLocalization;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class J05_LanguageTests
+{
+    const string Thai = "แบบไทย";
+
+    static void ToBoard() => Fresh.Run("press Space", "wait 2", "click menuKn.StartGame", "click new_game_script.StartSinglePlay",
+        "click new_game_script.Сomplexity1", "click new_game_script.Proverka_Single", "wait 3");
+
+    [Fact]
+    public void LanguagePickedInSettingsIsSavedAndWinsOverTheSystemLanguageAfterARestart()
+    {
+        Fresh.Boot(SystemLanguage.Russian);
+        Fresh.Run("wait 8");
+        var example = Fresh.The<Example>();
+        Assert.Equal("Russian", LocalizationManager.Language);
+        Assert.True(example.LogoIm.activeSelf);
+        Fresh.Run("press Space", "wait 2", "click menuKn.Settings");
+        // The player picks Thai (the last entry) and English voices from the lists.
+        example.SetLocalizedDP.value = 24;
+        example.SetVoisDP.value = 1;
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Assert.True(example.LogoImEn.activeSelf && !example.LogoIm.activeSelf);
+        Fresh.Run("click menuKn.CloseSetting", "click menuKn.StartGame");
+
+        var dir = Environment.GetEnvironmentVariable(Application.DataPathVariable);
+        Fresh.Boot(SystemLanguage.Russian);
+        Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
+        Host.Commands.Boot();
+        Fresh.Run("wait 8");
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Assert.Equal(24, Fresh.The<Example>().SetLocalizedDP.value);
+        ToBoard();
+        var game = Fresh.The<Example_GAME>();
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Assert.True(game.INTRO_EN.activeSelf && !game.INTRO_RUS.activeSelf);
+        Assert.False(Settings_GAME.VoisRu);
+        var settings = Fresh.The<Settings_GAME>();
+        Assert.Same(settings.KEn, settings.CupMuveA.GetComponent<AudioSource>().clip);
+        // The ending scene reads the saved index too (reached as RAUDS reaches it after the last round).
+        Fresh.Run("click Example_GAME.SetLocalization Russian");
+        Loading.loadLevel = 3;
+        Fresh.The<RAUDS>().LoadingScreen.SetActive(true);
+        Fresh.Run("wait 2.1");
+        Assert.Equal(3, Engine.ActiveScene);
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void ThaiSystemGetsThaiInLogoMenuAndBoard()
+    {
+        Fresh.Boot(SystemLanguage.Thai);
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Fresh.Run("wait 8");
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Fresh.Run("click Example.SetLocalization English");
+        Assert.Equal("English", LocalizationManager.Language);
+        ToBoard();
+        Assert.Equal(Thai, LocalizationManager.Language);
+        Assert.True(Fresh.The<Example_GAME>().INTRO_EN.activeSelf);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void LabelsRelabelAndFallBackToEnglishThenToTheKey()
+    {
+        Fresh.Boot();
+        Fresh.Run("wait 8");
+        var label = Fresh.The<LocalizedText>();
+        label.LocalizationKey = "J05.Hello";
+        var noThai = new GameObject("NoThai").AddComponent<LocalizedText>();
+        noThai.LocalizationKey = "J05.NoThai";
+        var missing = new GameObject("Missing").AddComponent<LocalizedText>();
+        missing.LocalizationKey = "J05.Missing";
+        var localized = Fresh.The<LocalizedDropdown>();
+        var dropdown = localized.GetComponent<Dropdown>();
+        dropdown.options = new List<Dropdown.OptionData> { new Dropdown.OptionData(), new Dropdown.OptionData() };
+        dropdown.value = 1;
+        localized.LocalizationKeys = new[] { "J05.Hello", "J05.NoThai" };
+        Fresh.Run("wait 0.05", "click Example.SetLocalization " + Thai);
+        string Text(Component c) => c.GetComponent<Text>().text;
+        Assert.Equal(new[] { "สวัสดี", "Not in Thai", "J05.Missing" }, new[] { Text(label), Text(noThai), Text(missing) });
+        Assert.Equal(new[] { "สวัสดี", "Not in Thai" }, new[] { dropdown.options[0].text, dropdown.captionText.text });
+        Fresh.Run("click Example.SetLocalization German");
+        Assert.Equal(new[] { "Hallo", "Nicht auf Thai" }, new[] { Text(label), dropdown.captionText.text });
+        Assert.Empty(Engine.Errors);
+    }
+}
