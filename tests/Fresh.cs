@@ -34,22 +34,32 @@ public static class Fresh
 
     static object Copy(object v) => v is Array a ? a.Clone() : v;
 
-    /// <summary>Statics back to their first values, an empty save folder, scene 0 loaded.</summary>
-    public static void Boot(SystemLanguage language = SystemLanguage.English)
+    /// <summary>Statics back to their first values, an empty save folder (or <paramref name="dir"/>), scene 0 loaded.</summary>
+    public static void Boot(SystemLanguage language = SystemLanguage.English, string dir = null)
     {
         foreach (var (f, v) in firstValues) f.SetValue(null, Copy(v));
         foreach (var f in collections) f.FieldType.GetMethod("Clear")?.Invoke(f.GetValue(null), null);
-        var dir = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+        dir ??= Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
         Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
         Application.systemLanguage = language;
         Host.Commands.Boot();
         Host.Commands.Wait(Host.Commands.Step);
     }
 
+    /// <summary>A new process on the same save folder.</summary>
+    public static void Restart(SystemLanguage language = SystemLanguage.English) =>
+        Boot(language, Environment.GetEnvironmentVariable(Application.DataPathVariable));
+
     /// <summary>From the start to the board (scene 2) as a player does: title, main menu, new game.</summary>
     public static void Board(params string[] newGameClicks)
     {
         Boot();
+        ToBoard(newGameClicks);
+    }
+
+    /// <summary>From scene 0 or 1 of a booted player to the board, as Board does.</summary>
+    public static void ToBoard(params string[] newGameClicks)
+    {
         Run("wait 8", "press Space", "wait 10", "click menuKn.StartGame");
         Run(newGameClicks.Length > 0 ? newGameClicks : new[] { "click new_game_script.StartSinglePlay", "click new_game_script.Сomplexity1" });
         Run("click new_game_script.Proverka_Single", "wait 3");

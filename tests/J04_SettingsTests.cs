@@ -28,11 +28,7 @@ public class J04_SettingsTests
         Fresh.Run("press DownArrow", "press DownArrow", "press F");
         Assert.True(menu.NewGame.activeSelf);
 
-        // A new process on the same save folder: statics back to their first values.
-        var dir = Environment.GetEnvironmentVariable(Application.DataPathVariable);
-        Fresh.Boot();
-        Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
-        Host.Commands.Boot();
+        Fresh.Restart();
         Screen.SetResolution(1280, 720, false);
         QualitySettings.SetQualityLevel(0);
         Fresh.Run("wait 8");
@@ -42,9 +38,7 @@ public class J04_SettingsTests
         // Leaving the menu again keeps them: the board's settings read the same file.
         Screen.SetResolution(1280, 720, false);
         QualitySettings.SetQualityLevel(0);
-        Fresh.Run("wait 2", "click menuKn.StartGame", "click new_game_script.StartSinglePlay", "click new_game_script.Сomplexity1",
-            "click new_game_script.Proverka_Single", "wait 3");
-        Assert.Equal(2, Engine.ActiveScene);
+        Fresh.ToBoard();
         Assert.Equal((2560, 1440, 2), (Screen.width, Screen.height, QualitySettings.GetQualityLevel()));
         Assert.Equal(music, Fresh.The<Settings_GAME>().SL_Music.GetComponent<Slider>().value);
         Assert.Empty(Engine.Errors);

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using Assets.SimpleLocalization;
 using UnityEngine;
@@ -8,9 +7,6 @@ using Xunit;
 public class J05_LanguageTests
 {
     const string Thai = "แบบไทย";
-
-    static void ToBoard() => Fresh.Run("press Space", "wait 2", "click menuKn.StartGame", "click new_game_script.StartSinglePlay",
-        "click new_game_script.Сomplexity1", "click new_game_script.Proverka_Single", "wait 3");
 
     [Fact]
     public void LanguagePickedInSettingsIsSavedAndWinsOverTheSystemLanguageAfterARestart()
@@ -28,14 +24,11 @@ public class J05_LanguageTests
         Assert.True(example.LogoImEn.activeSelf && !example.LogoIm.activeSelf);
         Fresh.Run("click menuKn.CloseSetting", "click menuKn.StartGame");
 
-        var dir = Environment.GetEnvironmentVariable(Application.DataPathVariable);
-        Fresh.Boot(SystemLanguage.Russian);
-        Environment.SetEnvironmentVariable(Application.DataPathVariable, dir);
-        Host.Commands.Boot();
+        Fresh.Restart(SystemLanguage.Russian);
         Fresh.Run("wait 8");
         Assert.Equal(Thai, LocalizationManager.Language);
         Assert.Equal(24, Fresh.The<Example>().SetLocalizedDP.value);
-        ToBoard();
+        Fresh.ToBoard();
         var game = Fresh.The<Example_GAME>();
         Assert.Equal(Thai, LocalizationManager.Language);
         Assert.True(game.INTRO_EN.activeSelf && !game.INTRO_RUS.activeSelf);
@@ -61,7 +54,7 @@ public class J05_LanguageTests
         Assert.Equal(Thai, LocalizationManager.Language);
         Fresh.Run("click Example.SetLocalization English");
         Assert.Equal("English", LocalizationManager.Language);
-        ToBoard();
+        Fresh.ToBoard();
         Assert.Equal(Thai, LocalizationManager.Language);
         Assert.True(Fresh.The<Example_GAME>().INTRO_EN.activeSelf);
         Assert.Empty(Engine.Errors);
