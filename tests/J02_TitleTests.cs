@@ -7,7 +7,7 @@ public class J02_TitleTests
     public void StartKeyOpensTheMenuAndTheStartButtonWaitsNineSeconds()
     {
         Fresh.Boot();
-        while (Engine.ActiveScene != 1) Fresh.Run("wait 0.05");
+        for (int i = 0; i < 300 && Engine.ActiveScene != 1; i++) Fresh.Run("wait 0.05");
         var title = Fresh.The<Start_game>();
         Assert.True(title.RAUNDS.activeSelf);
         Fresh.Run("wait 8.8");
