@@ -46,10 +46,20 @@ public static class Fresh
         Host.Commands.Wait(Host.Commands.Step);
     }
 
+    /// <summary>A new process on the same save folder.</summary>
+    public static void Restart(SystemLanguage language = SystemLanguage.English) =>
+        Boot(language, keepSaves: true);
+
     /// <summary>From the start to the board (scene 2) as a player does: title, main menu, new game.</summary>
     public static void Board(params string[] newGameClicks)
     {
         Boot();
+        ToBoard(newGameClicks);
+    }
+
+    /// <summary>From scene 0 or 1 of a booted player to the board, as Board does.</summary>
+    public static void ToBoard(params string[] newGameClicks)
+    {
         Run("wait 8", "press Space", "wait 10", "click menuKn.StartGame");
         Run(newGameClicks.Length > 0 ? newGameClicks : new[] { "click new_game_script.StartSinglePlay", "click new_game_script.Сomplexity1" });
         Run("click new_game_script.Proverka_Single", "wait 3");
