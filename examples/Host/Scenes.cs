@@ -100,6 +100,13 @@ namespace Host
             var pod = Fresh<Vibor_POD>();
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
+            // The support cards karta1..27 are the hand's Cards[1..27] (not the disaster cards of the same names).
+            for (int i = 1; i < 28; i++) typeof(Vibor_POD).GetField("karta" + i).SetValue(pod, pod.Cards[i]);
+            // No card is on show at the start: the take and confirm prompts are off until the card animations turn them on.
+            var menu = Fresh<MENU>();
+            menu.PressF2.enabled = false;
+            menu.PressF.enabled = false;
+            menu.PressFGO.SetActive(false);
             Fresh<DiceCheckZoneScript6>().Blood = Enumerable.Range(0, 9).Select(i => Obj("Blood" + i)).ToArray();
             foreach (var name in new[] { "Activ_muve_CAP", "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) On<PressE>(name);
             var getony = Fresh<GETONY>();
