@@ -8,7 +8,7 @@ public class J14_SupportCardsTests
 {
     static readonly string[] Hands = { "cup", "ing", "med", "pil" };
 
-    static Vibor_POD Board()
+    internal static Vibor_POD Board()
     {
         Fresh.Board();
         Fresh.Run("wait 20");
@@ -20,14 +20,14 @@ public class J14_SupportCardsTests
 
     static float Slot(int hero, int n) => (float)typeof(Vibor_POD).GetField($"Mesto_card{n}_{Hands[hero - 1]}").GetValue(null);
 
-    static void Hold(int hero, int n, float card)
+    internal static void Hold(int hero, int n, float card)
     {
         typeof(Vibor_POD).GetField($"Mesto_card{n}_{Hands[hero - 1]}").SetValue(null, card);
         typeof(Vibor_POD).GetField($"mesto{n}_{Hands[hero - 1]}").SetValue(null, card > 0);
     }
 
     /// <summary>Select the card in slot n (the card's animator state) and take it (the prompt's button).</summary>
-    static void Play(int n) => Fresh.Run($"state POD_Mesto{n} enter", "click PressF.Beru_card", $"state POD_Mesto{n} exit");
+    internal static void Play(int n) => Fresh.Run($"state POD_Mesto{n} enter", "click PressF.Beru_card", $"state POD_Mesto{n} exit");
 
     [Fact]
     public void DrawnCardsGoToTheFirstFreeSlotAndPlayIntoHistory()
@@ -55,6 +55,24 @@ public class J14_SupportCardsTests
         Fresh.Run("wait 0.1", "press KeypadEnter");
         Assert.Equal(pod.Card, Slot(1, 2));
         Assert.Equal(0, Slot(1, 3));
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void UpHighlightsTheNextHeldCardAndDownClosesTheChoice()
+    {
+        var pod = Board();
+        Fresh.Run("press UpArrow"); // an empty hand: the choice just closes
+        Assert.False(LocalizedText_dial_new.karti);
+        Hold(1, 2, 7);
+        Fresh.Run("press UpArrow"); // slot 1 is empty, so the highlight moves on to slot 2
+        Assert.Equal(2, pod.vibor);
+        Assert.True(Anim(pod, 7).GetBool("hight") && LocalizedText_dial_new.karti);
+        Fresh.Run("press F");
+        Assert.True(Anim(pod, 7).GetBool("Selected"));
+        Assert.False(pod.Cards[7].GetComponent<Upravlen_F>().enabled);
+        Fresh.Run("press DownArrow");
+        Assert.False(Anim(pod, 7).GetBool("hight") || LocalizedText_dial_new.karti);
         Assert.Empty(Engine.Errors);
     }
 

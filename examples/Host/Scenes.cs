@@ -102,6 +102,7 @@ namespace Host
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
             // The support cards karta1..27 are the hand's Cards[1..27] (not the disaster cards of the same names).
             for (int i = 1; i < 28; i++) typeof(Vibor_POD).GetField("karta" + i).SetValue(pod, pod.Cards[i]);
+            for (int i = 1; i < 28; i++) ((GameObject)typeof(Vibor_POD).GetField($"POD{i}_lico").GetValue(pod)).SetActive(false); // faces show once drawn
             // No card is on show at the start: the take and confirm prompts are off until the card animations turn them on.
             var menu = Fresh<MENU>();
             menu.PressF2.enabled = false;
