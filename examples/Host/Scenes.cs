@@ -108,6 +108,10 @@ namespace Host
             menu.PressF2.enabled = false;
             menu.PressF.enabled = false;
             menu.PressFGO.SetActive(false);
+            // The repair cards read each section's damage off the board's section objects, the ones MonitoringStats keeps it on.
+            foreach (var repair in new Component[] { Fresh<Avtoremont>(), Fresh<AvtoRv2>() })
+                foreach (var s in new[] { "uprav", "orang", "med", "kaut", "navi", "observ", "dvig" })
+                    repair.GetType().GetField(s).SetValue(repair, typeof(MonitoringStats).GetField("otdel_" + s).GetValue(Fresh<MonitoringStats>()));
             Fresh<DiceCheckZoneScript6>().Blood = Enumerable.Range(0, 9).Select(i => Obj("Blood" + i)).ToArray();
             foreach (var name in new[] { "Activ_muve_CAP", "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) On<PressE>(name);
             var getony = Fresh<GETONY>();
@@ -134,6 +138,7 @@ namespace Host
                 typeof(LocalizedTextOut2), typeof(LocalizedTextDialog), typeof(d1), typeof(dial1), typeof(Text_Out),
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
+            Fresh<Soberis>().RAZ_Card = 3; // the inspector's value: +3 reason, as support cards 6 and 7 give
             On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
             Shared();
             LoadingScreen();
