@@ -145,6 +145,18 @@ namespace Host
             var pod = Fresh<Vibor_POD>();
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
+            // The support cards karta1..27 are the hand's Cards[1..27] (not the disaster cards of the same names).
+            for (int i = 1; i < 28; i++) typeof(Vibor_POD).GetField("karta" + i).SetValue(pod, pod.Cards[i]);
+            for (int i = 1; i < 28; i++) ((GameObject)typeof(Vibor_POD).GetField($"POD{i}_lico").GetValue(pod)).SetActive(false); // faces show once drawn
+            // No card is on show at the start: the take and confirm prompts are off until the card animations turn them on.
+            var menu = Fresh<MENU>();
+            menu.PressF2.enabled = false;
+            menu.PressF.enabled = false;
+            menu.PressFGO.SetActive(false);
+            // The repair cards read each section's damage off the board's section objects, the ones MonitoringStats keeps it on.
+            foreach (var repair in new Component[] { Fresh<Avtoremont>(), Fresh<AvtoRv2>() })
+                foreach (var s in new[] { "uprav", "orang", "med", "kaut", "navi", "observ", "dvig" })
+                    repair.GetType().GetField(s).SetValue(repair, typeof(MonitoringStats).GetField("otdel_" + s).GetValue(Fresh<MonitoringStats>()));
             Fresh<DiceCheckZoneScript6>().Blood = Enumerable.Range(0, 9).Select(i => Obj("Blood" + i)).ToArray();
             foreach (var name in new[] { "Activ_muve_CAP", "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) On<PressE>(name);
             var getony = Fresh<GETONY>();
@@ -185,6 +197,7 @@ namespace Host
                 typeof(LocalizedTextOut2), typeof(LocalizedTextDialog), typeof(d1), typeof(dial1), typeof(Text_Out),
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
+            Fresh<Soberis>().RAZ_Card = 3; // the inspector's value: +3 reason, as support cards 6 and 7 give
             On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
             Shared();
             LoadingScreen();
