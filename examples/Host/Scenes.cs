@@ -149,7 +149,6 @@ namespace Host
             for (int i = 1; i < 28; i++) typeof(Vibor_POD).GetField("karta" + i).SetValue(pod, pod.Cards[i]);
             for (int i = 1; i < 28; i++) ((GameObject)typeof(Vibor_POD).GetField($"POD{i}_lico").GetValue(pod)).SetActive(false); // faces show once drawn
             // No card is on show at the start: the take and confirm prompts are off until the card animations turn them on.
-            var menu = Fresh<MENU>();
             menu.PressF2.enabled = false;
             menu.PressF.enabled = false;
             menu.PressFGO.SetActive(false);
