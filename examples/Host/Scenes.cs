@@ -93,6 +93,7 @@ namespace Host
             music.Clip_enable = new bool[17];
             var dial = Add<LocalizedText_dial_new>();
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
+            dial.transform.SetParent(Obj("GAME", false).transform); // the board: INTRO hides it until the intro ends, RAUDS between rounds
             Add(typeof(FBPP_Menedger));
             Add<MENU>();
             Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
@@ -111,6 +112,8 @@ namespace Host
             var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
             dial.Olders_pad = navig.Olders_PAD;
             Fresh<MENU>().Otdely_Gamepad = olders;
+            Fresh<Olders_Start>().transform.SetParent(Obj("GAME", false).transform); // reruns each time the board comes back
+            Fresh<RAUDS>().OLDERS = Obj("Olders", false); // the crew panel: hidden at a round's end, shown 15 s into the next
             dial.Olders_educ = Fresh<Otdely_gamepad1>().gameObject;
             var tactika = Fresh<TACTIKA>();
             tactika.But_Pr.AddComponent<But_uprav>();
