@@ -6,6 +6,7 @@ using System;
 using System.Linq;
 using Assets.SimpleLocalization;
 using UnityEngine;
+using UnityEngine.UI;
 
 namespace Host
 {
@@ -95,6 +96,7 @@ namespace Host
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
             dial.transform.SetParent(Obj("GAME", false).transform); // the board: INTRO hides it until the intro ends, RAUDS between rounds
             Add(typeof(FBPP_Menedger));
+            var pause = Obj("menu", false).AddComponent<Menu_uprav_game>(); // the pause menu's list, live while it is open
             Add<MENU>();
             Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
                 typeof(LOAD_UP), typeof(SAVE_UP), typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
@@ -112,8 +114,13 @@ namespace Host
             var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
             dial.Olders_pad = navig.Olders_PAD;
             Fresh<MENU>().Otdely_Gamepad = olders;
+            var menu = Fresh<MENU>();
+            Fresh<Creat_hero>().MENU = menu.menu;
             Fresh<Olders_Start>().transform.SetParent(Obj("GAME", false).transform); // reruns each time the board comes back
             Fresh<RAUDS>().OLDERS = Obj("Olders", false); // the crew panel: hidden at a round's end, shown 15 s into the next
+            GameObject Entry(int n, UnityEngine.Events.UnityAction page) { var e = Obj("menu entry " + n); e.transform.SetParent(menu.menu.transform); e.AddComponent<Button>().onClick.AddListener(page); return e; }
+            (pause.vibor1, pause.vibor2, pause.vibor3) = (Entry(1, menu.Vibor1), Entry(2, menu.Vibor2), Entry(3, menu.Vibor3));
+            (pause.vibor4, pause.vibor5, pause.vibor6) = (Entry(4, menu.Vibor4), Entry(5, menu.Vibor5), Entry(6, menu.Vibor6));
             dial.Olders_educ = Fresh<Otdely_gamepad1>().gameObject;
             var tactika = Fresh<TACTIKA>();
             tactika.But_Pr.AddComponent<But_uprav>();
