@@ -136,7 +136,14 @@ namespace Host
                 typeof(LocalizedTextOut2), typeof(LocalizedTextDialog), typeof(d1), typeof(dial1), typeof(Text_Out),
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
-            On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
+            // The board video's opening lines: on Space each line hides its own object and shows the next.
+            var (line1, line2, line3, line4) = (Fresh<LocalizedTextOuStart>(), Fresh<LocalizedTextOut>(), Fresh<LocalizedTextOut2>(), Fresh<d1>());
+            (line1.LocalizationKey, line2.LocalizationKey) = ("SinglePlay.Educ.Cap1", "SinglePlay.Educ.Cap2");
+            Fresh<StartGameDoska>().StartDial = line1.Dial_act = Obj(line1.name, false);
+            (line1.Dial_next, line2.Dial_act, line2.Dial_next) = (Obj(line2.name, false), line2.gameObject, Obj(line3.name, false));
+            (line3.Dial_act, line3.Dial_next, line4.Dial_act) = (line3.gameObject, Obj(line4.name, false), line4.gameObject);
+            foreach (var choice in new[] { "R8_VIBOR", "R9_VIBOR", "R11_VIBOR", "R11_VIBOR_MED" }) Obj(choice, false);
+            On<CMD>("CMD"); On<CMD_text>("CMD"); Obj("User").transform.SetParent(Obj("CMD", false).transform); On<User>("User");
             Shared();
             LoadingScreen();
             Obj("Main Camera").AddComponent<Camera>();
