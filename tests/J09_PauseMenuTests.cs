@@ -21,7 +21,9 @@ public class J09_PauseMenuTests
         Assert.True(menu.POD2.activeSelf && menu.Titul_text4.activeSelf);
         Assert.False(menu.Titul_text.activeSelf);
         Fresh.Run("press Escape");
-        Assert.True(MENU.MenuM && menu.menu.activeSelf && menu.Titul_text.activeSelf);
+        Assert.True(MENU.MenuM && menu.menu.activeSelf);
+        Fresh.Run("click MENU.Back");
+        Assert.True(menu.Titul_text.activeSelf);
         Assert.False(menu.POD2.activeSelf);
         Fresh.Run("press Escape");
         Assert.False(MENU.MenuM || menu.menu.activeSelf);
