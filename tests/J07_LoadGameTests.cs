@@ -14,7 +14,7 @@ public class J07_LoadGameTests
         Fresh.Run("click menuKn.LoadGame_AV", "wait 3");
         Assert.Equal((2, 4), (Engine.ActiveScene, SAVE.Download));
         Assert.Equal((3f, 5f), (GlobalSet.HP_Cap, GlobalSet.RAUND));
-        Fresh.Run("wait 18");
+        Fresh.Run("press Space", "wait 18"); // skip the intro, then Olders_Start's 15 s
         Assert.Equal(11f, Vibor_POD.Mesto_card1_cup);
         Assert.True(Vibor_POD.mesto1_cup);
         Assert.Empty(Engine.Errors);

@@ -52,7 +52,7 @@ public class J08_SaveTests
             Assert.EndsWith(": " + raund, week);
             Fresh.Run("click menuKn." + slot, "wait 3");
             Assert.Equal((2, hp, raund), (Engine.ActiveScene, GlobalSet.HP_Cap, GlobalSet.RAUND));
-            Fresh.Run("wait 18"); // Olders_Start gives the hand back
+            Fresh.Run("press Space", "wait 18"); // past the intro, Olders_Start gives the hand back
             Assert.Equal(card, Vibor_POD.Mesto_card1_cup);
             Assert.Equal(1, Fresh.The<Vibor_POD>().Cards[(int)card].GetComponent<Animator>().GetInteger("yes"));
             Fresh.Run("click SAVE.Enter_menu", "wait 3", "press Space", "wait 10");

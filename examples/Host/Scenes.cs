@@ -129,7 +129,9 @@ namespace Host
             music.Clip_enable = new bool[17];
             var dial = Add<LocalizedText_dial_new>();
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
+            dial.transform.SetParent(Obj("GAME", false).transform); // the board: INTRO hides it until the intro ends, RAUDS between rounds
             Add(typeof(FBPP_Menedger));
+            var pause = Obj("menu", false).AddComponent<Menu_uprav_game>(); // the pause menu's list, live while it is open
             var menu = Add<MENU>();
             // The pause menu's save page (3) and load page (4), each with its pad and buttons.
             (menu.POD3, menu.POD4) = (Obj("SAVE_page", false), Obj("LOAD_page", false));
@@ -167,6 +169,12 @@ namespace Host
             var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
             dial.Olders_pad = navig.Olders_PAD;
             Fresh<MENU>().Otdely_Gamepad = olders;
+            Fresh<Creat_hero>().MENU = menu.menu;
+            Fresh<Olders_Start>().transform.SetParent(Obj("GAME", false).transform); // reruns each time the board comes back
+            Fresh<RAUDS>().OLDERS = Obj("Olders", false); // the crew panel: hidden at a round's end, shown 15 s into the next
+            GameObject Entry(int n, UnityEngine.Events.UnityAction page) { var e = Obj("menu entry " + n); e.transform.SetParent(menu.menu.transform); e.AddComponent<Button>().onClick.AddListener(page); return e; }
+            (pause.vibor1, pause.vibor2, pause.vibor3) = (Entry(1, menu.Vibor1), Entry(2, menu.Vibor2), Entry(3, menu.Vibor3));
+            (pause.vibor4, pause.vibor5, pause.vibor6) = (Entry(4, menu.Vibor4), Entry(5, menu.Vibor5), Entry(6, menu.Vibor6));
             dial.Olders_educ = Fresh<Otdely_gamepad1>().gameObject;
             var tactika = Fresh<TACTIKA>();
             tactika.But_Pr.AddComponent<But_uprav>();
@@ -197,7 +205,14 @@ namespace Host
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
             Fresh<Soberis>().RAZ_Card = 3; // the inspector's value: +3 reason, as support cards 6 and 7 give
-            On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
+            // The board video's opening lines: on Space each line hides its own object and shows the next.
+            var (line1, line2, line3, line4) = (Fresh<LocalizedTextOuStart>(), Fresh<LocalizedTextOut>(), Fresh<LocalizedTextOut2>(), Fresh<d1>());
+            (line1.LocalizationKey, line2.LocalizationKey) = ("SinglePlay.Educ.Cap1", "SinglePlay.Educ.Cap2");
+            Fresh<StartGameDoska>().StartDial = line1.Dial_act = Obj(line1.name, false);
+            (line1.Dial_next, line2.Dial_act, line2.Dial_next) = (Obj(line2.name, false), line2.gameObject, Obj(line3.name, false));
+            (line3.Dial_act, line3.Dial_next, line4.Dial_act) = (line3.gameObject, Obj(line4.name, false), line4.gameObject);
+            foreach (var choice in new[] { "R8_VIBOR", "R9_VIBOR", "R11_VIBOR", "R11_VIBOR_MED" }) Obj(choice, false);
+            On<CMD>("CMD"); On<CMD_text>("CMD"); Obj("User").transform.SetParent(Obj("CMD", false).transform); On<User>("User");
             Shared();
             LoadingScreen();
             Obj("Main Camera").AddComponent<Camera>();
