@@ -6,6 +6,8 @@ using System;
 using System.Linq;
 using Assets.SimpleLocalization;
 using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
 
 namespace Host
 {
@@ -66,20 +68,38 @@ namespace Host
             Obj("NewGame", false).AddComponent<new_game_script>();
             On<Gamepad_2>("NewGame", false);
             Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
-                typeof(InputFieldGetString), typeof(VideoMenu), typeof(Gamepad_1), typeof(kard_end_menu), typeof(kard_end_open),
+                typeof(VideoMenu), typeof(Gamepad_1),
                 typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
-            foreach (var key in new[] { "A", "B", "C" }) Obj(key).transform.SetParent(Obj("keyboard").transform);
-            foreach (var key in new[] { "A", "B", "C" }) Obj(key).AddComponent<KeyboardKey>();
-            Shared();
+            // The first name's on-screen keyboard (new_game_script.Keyboard1): its controller, keys and typed-text field.
+            var keyboard = Fresh<new_game_script>().Keyboard1;
+            var typed = keyboard.AddComponent<KeyboardController>();
+            foreach (var key in new[] { "A", "B", "C", "Backspace", "Typed" }) Obj(key).transform.SetParent(keyboard.transform);
+            foreach (var key in new[] { "A", "B", "C", "Backspace" }) Obj(key).AddComponent<KeyboardKey>();
+            Obj("Typed").AddComponent<InputFieldGetString>();
+            keyboard.SetActive(false);
+            Fresh<KeyboardUsageExample>().UIKeyboard = keyboard;
+            // The main menu's collections panel: its pages, the ending cards and the page turner; and the help panel.
+            var koll = Obj("Koll", false);
+            Shared(koll, Obj("Sprav", false));
+            var ends = koll.AddComponent<kard_end_menu>();
+            Own(ends, "But", false);
+            Own(ends, "END");
+            foreach (var card in new[] { ends.END1, ends.END2, ends.END3 }) card.SetActive(false);
+            Own(koll.AddComponent<kard_end_open>(), "END");
             LoadingScreen();
             Obj("settings", false); Obj("LOAD", false); Obj("Sprav", false); Obj("Koll", false); Obj("Uprav", false);
         }
 
         /// <summary>Scripts that stand in scenes 1 and 2 alike.</summary>
-        static void Shared()
+        static void Shared(GameObject collections, GameObject help)
         {
-            Add(typeof(Kollection), typeof(Kollection1), typeof(Kollection_str), typeof(Kollection_tact), typeof(Kollection_UP),
-                typeof(SPRAVKA), typeof(LocalizedText), typeof(LocalizedDropdown), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
+            foreach (var t in new[] { typeof(Kollection), typeof(Kollection1), typeof(Kollection_str), typeof(Kollection_tact) })
+                Own(collections.AddComponent(t), "POD", false);
+            var turn = collections.AddComponent<Kollection_UP>();
+            Own(turn, "vibor");
+            turn.vibor1.GetComponent<Button>().onClick.AddListener(collections.GetComponent<Kollection_str>().Vibor_str);
+            Own(help.AddComponent<SPRAVKA>(), "POD", false);
+            Add(typeof(LocalizedText), typeof(LocalizedDropdown), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
             On<LOAD_WEEK>("LOAD_Slot1_nedelya");
             On<LOAD_WEEK1>("LOAD_Slot2_nedelya");
             On<LOAD_WEEK2>("LOAD_Slot3_nedelya");
@@ -88,15 +108,32 @@ namespace Host
         static void Board()
         {
             Add<Rumble>();
-            var music = Add<Music_val>();
+            // The round's music plays from the PlayList object under GAME, so each round's return to the board starts its track.
+            var music = Obj("PlayList").AddComponent<Music_val>();
+            music.transform.SetParent(Obj("GAME").transform);
             music.PlayList = Enumerable.Range(1, 17).Select(i => new AudioClip { name = "Track" + i }).ToArray();
             music.Clip_enable = new bool[17];
             var dial = Add<LocalizedText_dial_new>();
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
             Add(typeof(FBPP_Menedger));
             Add<MENU>();
-            Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
-                typeof(LOAD_UP), typeof(SAVE_UP), typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
+            Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME),
+                typeof(LOAD_UP), typeof(SAVE_UP), typeof(Setting_UP));
+            // Pause-menu pages that MENU hides: collections (POD4), help (POD5) and the playlist (POD6), whose pad rows are
+            // the track entries (locked ones hidden) and the player's play, pause, stop, random, loop and next buttons.
+            var menu = Fresh<MENU>();
+            menu.POD4 = Obj("Collections page", false);
+            menu.POD5 = Obj("Help page", false);
+            menu.POD6 = Obj("Playlist page", false);
+            Shared(menu.POD4, menu.POD5);
+            Rows(menu.POD5.AddComponent<SPRAVKA_UP>(), 12, i => Obj("Help entry " + i), i => Call(menu.POD5.GetComponent<SPRAVKA>(), "Vibor" + i));
+            var tracks = menu.POD6.AddComponent<Menu_playlist>();
+            var player = new UnityAction[] { music.Play_player, music.Pause_player, music.Stop_player, music.Random_player, music.Loop_player, music.Next_player };
+            var playlist = menu.POD6.AddComponent<Playlist_UP>();
+            Rows(playlist, 22, i => i <= 16 ? (GameObject)typeof(Menu_playlist).GetField("Music" + i).GetValue(tracks) : Obj("Player" + i),
+                i => i <= 16 ? Call(tracks, "Select" + i) : player[i - 17]);
+            for (int i = 2; i <= 16; i++) ((GameObject)typeof(Menu_playlist).GetField("Music" + i).GetValue(tracks)).SetActive(false);
+            playlist.Music = music.gameObject;
             var pod = Fresh<Vibor_POD>();
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
@@ -116,10 +153,28 @@ namespace Host
             tactika.But_Pr.AddComponent<But_uprav>();
             tactika.Ekran.AddComponent<But_uprav1>();
             Fresh<Vibor_BED>().BED_ACT_GO.AddComponent<PressF3>();
+            // The collections' entries: a "?" card until its key is saved, then its replay button; disaster entries apart from support ones.
+            Own(Fresh<Vibor_BED>(), "Vopros");
+            Own(Fresh<Vibor_BED>(), "Vop_but", false);
+            Own(pod, "Vop_but", false);
+            Own(tactika, "Vop_but", false);
+            // The history: the Story_card button (Gamepad_story) opens the panel whose slots reveal the disaster and support cards drawn.
+            var history = Obj("History", false).AddComponent<Story_card>();
+            Own(history, "crd", false);
+            for (int i = 1; i <= 10; i++)
+            {
+                var bez = ((GameObject)typeof(Story_card).GetField("crd" + i).GetValue(history)).AddComponent<Story_card2>();
+                bez.story_card = i;
+                Own(bez, "card", false);
+                var support = ((GameObject)typeof(Story_card).GetField($"crd{i}p").GetValue(history)).AddComponent<Story_card3>();
+                support.story_card2 = i;
+                Own(support, "card", false);
+            }
+            Obj("Story_card").AddComponent<Gamepad_story>().GetComponent<Button>().onClick
+                .AddListener(() => history.gameObject.SetActive(!history.gameObject.activeSelf));
             Add(typeof(Enter), typeof(Probel), typeof(Bezumie), typeof(Bedstvie), typeof(Avtoremont_bat1), typeof(HP_CAP),
                 typeof(Povezlo), typeof(Prevozm), typeof(Prodoljat), typeof(Soberis), typeof(Zapasi), typeof(BEZ_Void), typeof(INTRO),
-                typeof(StartGameDoska), typeof(StartGame), typeof(Gamepad_story), typeof(Story_card), typeof(Story_card2),
-                typeof(Story_card3), typeof(Navik_but), typeof(Vibor_PAD), typeof(Vibor_card1in3), typeof(Interfaace_def),
+                typeof(StartGameDoska), typeof(StartGame), typeof(Navik_but), typeof(Vibor_PAD), typeof(Vibor_card1in3), typeof(Interfaace_def),
                 typeof(Educ_1), typeof(DAM_info), typeof(Sudba), typeof(POV_UP), typeof(POV_OR), typeof(POV_ME), typeof(POV_KA),
                 typeof(POV_NA), typeof(POV_OB), typeof(POV_DV), typeof(DiceNumberTextScript), typeof(Vois_bed), typeof(Vois_char),
                 typeof(LocalizedDropdownOut), typeof(LocalizedTextOut), typeof(LocalizedTextOuStart), typeof(LocalizedTextOut1),
@@ -127,7 +182,6 @@ namespace Host
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
             On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
-            Shared();
             LoadingScreen();
             Obj("Main Camera").AddComponent<Camera>();
             var dice = Fresh<DICE>();
@@ -146,11 +200,13 @@ namespace Host
 
         static void Ending()
         {
-            Add<END_OPEN>();
+            var end = Add<END_OPEN>();
             Add<Example_END>();
-            Add(typeof(Cup_end_en), typeof(Ing_end_text), typeof(Med_end_text), typeof(Pil_text_end), typeof(LocalizedText),
-                typeof(TitulText), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
-            Obj("END").AddComponent<Animator>().behaviours.Add(new END_exit());
+            Add(typeof(LocalizedText), typeof(TitulText), typeof(Music_val1), typeof(Music_val2), typeof(Sound_val));
+            // Each epilogue's lines start hidden; either ending's panel closes through its animator's exit state (scene 0).
+            foreach (var t in new[] { typeof(Cup_end_en), typeof(Ing_end_text), typeof(Med_end_text), typeof(Pil_text_end) })
+                Own(Obj(t.Name).AddComponent(t), "T_", false);
+            foreach (var panel in new[] { end.END1, end.END2 }) panel.GetComponent<Animator>().behaviours.Add(new END_exit());
         }
 
         /// <summary>
@@ -179,6 +235,26 @@ namespace Host
             box.isTrigger = true;
             box.size = new Vector3(width, 0.5f, width);
         }
+
+        /// <summary>Gives c's GameObject fields named prefix… objects of their own, where one object a name would share them.</summary>
+        static void Own(Component c, string prefix, bool active = true)
+        {
+            foreach (var f in c.GetType().GetFields().Where(f => f.FieldType == typeof(GameObject) && f.Name.StartsWith(prefix)))
+                f.SetValue(c, Obj($"{c.name}.{c.GetType().Name}.{f.Name}", active));
+        }
+
+        /// <summary>A pad's rows vibor1..n, each with the Button the pad presses.</summary>
+        static void Rows(Component pad, int n, Func<int, GameObject> row, Func<int, UnityAction> click)
+        {
+            for (int i = 1; i <= n; i++)
+            {
+                var r = row(i);
+                pad.GetType().GetField("vibor" + i).SetValue(pad, r);
+                r.GetComponent<Button>().onClick.AddListener(click(i));
+            }
+        }
+
+        static UnityAction Call(Component c, string method) => () => c.GetType().GetMethod(method).Invoke(c, null);
 
         /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>
         static T Fresh<T>() where T : Component =>

@@ -46,7 +46,9 @@ namespace UnityEngine
         float startedAt;
         bool playing;
         public AudioClip clip { get; set; } = new AudioClip { name = "placeholder" };
-        public float volume { get; set; } = 1f;
+        float level = 1f;
+        /// <summary>Clamped to 0..1, as Unity does.</summary>
+        public float volume { get => level; set => level = Math.Clamp(value, 0f, 1f); }
         public bool isPlaying => playing && clip != null && Engine.time - startedAt < clip.length;
 
         public void Play() { playing = true; startedAt = Engine.time; }
