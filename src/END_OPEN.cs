@@ -12,7 +12,7 @@ public class END_OPEN : MonoBehaviour
 
     /// <summary>
     /// Prefs are configured in Awake so they are ready before Start writes the ending keys.
-    /// AutoSaveData is off, so these SetInt calls do not save to disk by themselves.
+    /// AutoSaveData is off, so Start saves the ending keys itself.
     /// </summary>
     void Awake ()
     {
@@ -46,6 +46,7 @@ public class END_OPEN : MonoBehaviour
             Steam_Achi.Achi_END2();
             FBPP.SetInt("END2", 1);
         }
+        FBPP.Save();
 
     }
 
