@@ -67,17 +67,17 @@ namespace Host
             Add<Example>();
             Obj("NewGame", false).AddComponent<new_game_script>();
             On<Gamepad_2>("NewGame", false);
-            Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
-                typeof(VideoMenu), typeof(Gamepad_1),
-                typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
             // The first name's on-screen keyboard (new_game_script.Keyboard1): its controller, keys and typed-text field.
             var keyboard = Fresh<new_game_script>().Keyboard1;
-            var typed = keyboard.AddComponent<KeyboardController>();
+            keyboard.AddComponent<KeyboardController>();
             foreach (var key in new[] { "A", "B", "C", "Backspace", "Typed" }) Obj(key).transform.SetParent(keyboard.transform);
             foreach (var key in new[] { "A", "B", "C", "Backspace" }) Obj(key).AddComponent<KeyboardKey>();
             Obj("Typed").AddComponent<InputFieldGetString>();
             keyboard.SetActive(false);
-            Fresh<KeyboardUsageExample>().UIKeyboard = keyboard;
+            Add(typeof(LOAD_UP2), typeof(SettingM_UP), typeof(KeyboardUsageExample), typeof(KeyboardUsageExampleGame),
+                typeof(VideoMenu), typeof(Gamepad_1),
+                typeof(Open_keyboard), typeof(SinglePlay), typeof(VirtualMouseB), typeof(DropdownSample));
+            Fresh<KeyboardUsageExample>().UIKeyboard = Fresh<KeyboardUsageExampleGame>().UIKeyboard = keyboard;
             // The main menu's collections panel: its pages, the ending cards and the page turner; and the help panel.
             var koll = Obj("Koll", false);
             Shared(koll, Obj("Sprav", false));

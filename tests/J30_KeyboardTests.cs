@@ -1,0 +1,28 @@
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class J30_KeyboardTests
+{
+    /// <summary>Focusing the first name field opens its on-screen keyboard; keys typed (and a backspace) reach the field and the keyboard's display.</summary>
+    [Fact]
+    public void TypedKeysReachTheNameField()
+    {
+        Fresh.Boot();
+        Fresh.Run("wait 8", "press Space", "wait 10", "click menuKn.StartGame", "click new_game_script.StartMultyPlay");
+        var usage = Fresh.The<KeyboardUsageExample>();
+        var keyboard = usage.UIKeyboard;
+        Assert.False(keyboard.activeSelf);
+        usage.Activ.ActivateInputField(); // the player clicks the field
+        Fresh.Run("wait 0.1");
+        Assert.True(keyboard.activeSelf);
+        void Key(string name) => keyboard.transform.GetChild(System.Array.IndexOf(new[] { "A", "B", "C", "Backspace" }, name)).GetComponent<Button>().onClick.Invoke();
+        Key("Backspace"); // nothing typed yet: nothing to remove
+        Fresh.Run("click KeyboardKey.KeyPressed"); // the first key, A
+        Key("C"); Key("B"); Key("Backspace"); Key("A");
+        Fresh.Run("wait 0.1");
+        Assert.Equal("ACA", usage.Activ.text);
+        Assert.Equal("ACA", Fresh.The<InputFieldGetString>().GetComponent<TMPro.TMP_InputField>().text);
+        Assert.Empty(Engine.Errors);
+    }
+}
