@@ -181,6 +181,7 @@ namespace Host
                 typeof(LocalizedTextOut2), typeof(LocalizedTextDialog), typeof(d1), typeof(dial1), typeof(Text_Out),
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
+            Own(Fresh<Cards_poddergkka>(), "Card"); // its five cards, not the support deck's
             On<CMD>("CMD"); On<CMD_text>("CMD"); On<User>("CMD");
             LoadingScreen();
             Obj("Main Camera").AddComponent<Camera>();
