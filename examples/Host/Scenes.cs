@@ -3,6 +3,7 @@
 // with the array lengths the code indexes. Objects a script names in its fields are furnished
 // by the engine stand-in (one object a name).
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Assets.SimpleLocalization;
 using UnityEngine;
@@ -156,8 +157,8 @@ namespace Host
             // The collections' entries: a "?" card until its key is saved, then its replay button; disaster entries apart from support ones.
             Own(Fresh<Vibor_BED>(), "Vopros");
             Own(Fresh<Vibor_BED>(), "Vop_but", false);
-            Own(pod, "Vop_but", false);
-            Own(tactika, "Vop_but", false);
+            foreach (var deck in new Component[] { pod, tactika })
+                foreach (var f in Fields(deck, "Vop_but")) ((GameObject)f.GetValue(deck)).SetActive(false);
             // The history: the Story_card button (Gamepad_story) opens the panel whose slots reveal the disaster and support cards drawn.
             var history = Obj("History", false).AddComponent<Story_card>();
             Own(history, "crd", false);
@@ -240,9 +241,11 @@ namespace Host
         /// <summary>Gives c's GameObject fields named prefix… objects of their own, where one object a name would share them.</summary>
         static void Own(Component c, string prefix, bool active = true)
         {
-            foreach (var f in c.GetType().GetFields().Where(f => f.FieldType == typeof(GameObject) && f.Name.StartsWith(prefix)))
-                f.SetValue(c, Obj($"{c.name}.{c.GetType().Name}.{f.Name}", active));
+            foreach (var f in Fields(c, prefix)) f.SetValue(c, Obj($"{c.name}.{c.GetType().Name}.{f.Name}", active));
         }
+
+        static IEnumerable<System.Reflection.FieldInfo> Fields(Component c, string prefix) =>
+            c.GetType().GetFields().Where(f => f.FieldType == typeof(GameObject) && f.Name.StartsWith(prefix));
 
         /// <summary>A pad's rows vibor1..n, each with the Button the pad presses.</summary>
         static void Rows(Component pad, int n, Func<int, GameObject> row, Func<int, UnityAction> click)
