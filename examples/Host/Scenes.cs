@@ -131,9 +131,9 @@ namespace Host
             var tracks = menu.POD6.AddComponent<Menu_playlist>();
             var player = new UnityAction[] { music.Play_player, music.Pause_player, music.Stop_player, music.Random_player, music.Loop_player, music.Next_player };
             var playlist = menu.POD6.AddComponent<Playlist_UP>();
-            Rows(playlist, 22, i => i <= 16 ? (GameObject)typeof(Menu_playlist).GetField("Music" + i).GetValue(tracks) : Obj("Player" + i),
-                i => i <= 16 ? Call(tracks, "Select" + i) : player[i - 17]);
-            for (int i = 2; i <= 16; i++) ((GameObject)typeof(Menu_playlist).GetField("Music" + i).GetValue(tracks)).SetActive(false);
+            GameObject Track(int i) => (GameObject)typeof(Menu_playlist).GetField("Music" + i).GetValue(tracks);
+            Rows(playlist, 22, i => i <= 16 ? Track(i) : Obj("Player" + i), i => i <= 16 ? Call(tracks, "Select" + i) : player[i - 17]);
+            for (int i = 2; i <= 16; i++) Track(i).SetActive(false);
             playlist.Music = music.gameObject;
             var pod = Fresh<Vibor_POD>();
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
@@ -162,12 +162,13 @@ namespace Host
             // The history: the Story_card button (Gamepad_story) opens the panel whose slots reveal the disaster and support cards drawn.
             var history = Obj("History", false).AddComponent<Story_card>();
             Own(history, "crd", false);
+            GameObject Slot(string name) => (GameObject)typeof(Story_card).GetField(name).GetValue(history);
             for (int i = 1; i <= 10; i++)
             {
-                var bez = ((GameObject)typeof(Story_card).GetField("crd" + i).GetValue(history)).AddComponent<Story_card2>();
+                var bez = Slot("crd" + i).AddComponent<Story_card2>();
                 bez.story_card = i;
                 Own(bez, "card", false);
-                var support = ((GameObject)typeof(Story_card).GetField($"crd{i}p").GetValue(history)).AddComponent<Story_card3>();
+                var support = Slot($"crd{i}p").AddComponent<Story_card3>();
                 support.story_card2 = i;
                 Own(support, "card", false);
             }
