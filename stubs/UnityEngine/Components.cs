@@ -131,7 +131,8 @@ namespace UnityEngine
                 foreach (var other in colliders)
                 {
                     if (other.gameObject == box.gameObject || !box.gameObject.activeInHierarchy) continue;
-                    if (!box.Contains(other.transform.position)) { inside.Remove((box, other)); continue; }
+                    // A thrown body is in the air until it settles: it reaches the zone only then.
+                    if (!box.Contains(other.transform.position) || other.GetComponentInParent<Rigidbody>()?.restAt >= 0) { inside.Remove((box, other)); continue; }
                     if (inside.Add((box, other))) SendAll(box.gameObject, "OnTriggerEnter", other);
                     SendAll(box.gameObject, "OnTriggerStay", other);
                 }
