@@ -94,6 +94,9 @@ namespace Host
             var dial = Add<LocalizedText_dial_new>();
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
             Add(typeof(FBPP_Menedger));
+            // The madness panel's pad buttons MENU.But1..3 carry Shift2..4 (MENU.Shift5..7); the animator shows them.
+            On<Shift2>("But1"); On<Shift3>("But2"); On<Shift4>("But3");
+            foreach (var b in new[] { "But1", "But2", "But3" }) Obj(b, false);
             Add<MENU>();
             Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
                 typeof(LOAD_UP), typeof(SAVE_UP), typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
@@ -137,6 +140,19 @@ namespace Host
             for (int n = 1; n <= 5; n++)
                 Die(n, dies[n - 1], zones[n - 1].gameObject, new Vector3(0, n == 1 ? 12 : 13, 0), 1000);
             Die(6, Fresh<Dice_bez>().DICE6, Fresh<DiceCheckZoneScript6>().gameObject, new Vector3(-100, -35, 900), 10);
+            // One pause-menu panel (closed at start) and one set of dice, which MENU hides at start.
+            var pause = Fresh<MENU>();
+            pause.menu.SetActive(false);
+            Fresh<Creat_hero>().MENU = pause.menu;
+            (pause.dice1, pause.dice2, pause.dice3, pause.dice4, pause.dice5) = (dice.DICE1, dice.DICE2, dice.DICE3, dice.DICE4, dice.DICE5);
+            // The crew panel's stat objects hold the bars MonitoringStats fills (HP_CAP holds HP_Cap...).
+            var crew = Fresh<Creat_hero>();
+            foreach (var f in typeof(MonitoringStats).GetFields().Where(f => f.FieldType == typeof(UnityEngine.UI.Image)))
+                if (typeof(Creat_hero).GetField(f.Name.ToUpper())?.GetValue(crew) is GameObject bar) f.SetValue(Fresh<MonitoringStats>(), bar.GetComponent<UnityEngine.UI.Image>());
+            // One madness panel: shown by a madness card, it is what the madness die waits on and animates.
+            var madness = Fresh<Vibor_BED>().BezumieStart;
+            madness.SetActive(false);
+            Fresh<Dice_bez>().Bez_act = Fresh<DiceCheckZoneScript6>().BezumieAni = madness;
             // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
             var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
             var controller = Obj("Animator controller").AddComponent<Animator>();
