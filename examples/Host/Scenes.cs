@@ -153,6 +153,8 @@ namespace Host
             var madness = Fresh<Vibor_BED>().BezumieStart;
             madness.SetActive(false);
             Fresh<Dice_bez>().Bez_act = Fresh<DiceCheckZoneScript6>().BezumieAni = madness;
+            // Death marks are hidden until a hero dies.
+            foreach (var n in new[] { "Avatar_Smert", "BG_Smert", "fishka_Smert_cup", "fishka_Smert_ing", "fishka_Smert_med", "fishka_Smert_pil" }) Obj(n, false);
             // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
             var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
             var controller = Obj("Animator controller").AddComponent<Animator>();
