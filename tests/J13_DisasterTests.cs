@@ -61,6 +61,7 @@ public class J13_DisasterTests
         Assert.True(G("Povresjdenie_" + Dam[sec]) > 0);
         Assert.True((bool)typeof(Vibor_BED).GetField("proverka_" + Dam[sec].ToLower()).GetValue(null));
         Assert.Equal(sec, Camera_trigger.ActivCamF);
+        Assert.True(O(Dam[sec] + "_S").activeSelf);
         Assert.False(O("lico" + card).activeSelf);
         Fresh.Run("wait 4");
         Assert.Equal(0f, Camera_trigger.ActivCamF);

@@ -153,7 +153,9 @@ namespace Host
             var madness = Fresh<Vibor_BED>().BezumieStart;
             madness.SetActive(false);
             Fresh<Dice_bez>().Bez_act = Fresh<DiceCheckZoneScript6>().BezumieAni = madness;
-            // Death marks are hidden until a hero dies.
+            // Disaster card faces are hidden until drawn; death marks until a hero dies.
+            for (int i = 1; i <= 21; i++) Obj("lico" + i, false);
+            foreach (var s in new[] { "UP", "OR", "ME", "KA", "NA", "OB", "DV", "SK" }) Obj(s + "_S", false);   // section panels: shown with their camera
             foreach (var n in new[] { "Avatar_Smert", "BG_Smert", "fishka_Smert_cup", "fishka_Smert_ing", "fishka_Smert_med", "fishka_Smert_pil" }) Obj(n, false);
             // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
             var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
