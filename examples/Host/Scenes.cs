@@ -152,6 +152,9 @@ namespace Host
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
             dial.transform.SetParent(Obj("GAME", false).transform); // the board: INTRO hides it until the intro ends, RAUDS between rounds
             Add(typeof(FBPP_Menedger));
+            // The madness panel's pad buttons MENU.But1..3 carry Shift2..4 (MENU.Shift5..7); the animator shows them.
+            On<Shift2>("But1"); On<Shift3>("But2"); On<Shift4>("But3");
+            foreach (var b in new[] { "But1", "But2", "But3" }) Obj(b, false);
             var pause = Obj("menu", false).AddComponent<Menu_uprav_game>(); // the pause menu's list, live while it is open
             var menu = Add<MENU>();
             // The pause menu's save page (3) and load page (4), each with its pad and buttons.
@@ -277,6 +280,20 @@ namespace Host
             for (int n = 1; n <= 5; n++)
                 Die(n, dies[n - 1], zones[n - 1].gameObject, new Vector3(0, n == 1 ? 12 : 13, 0), 1000);
             Die(6, Fresh<Dice_bez>().DICE6, Fresh<DiceCheckZoneScript6>().gameObject, new Vector3(-100, -35, 900), 10);
+            // One set of dice, which MENU hides at start.
+            (menu.dice1, menu.dice2, menu.dice3, menu.dice4, menu.dice5) = (dice.DICE1, dice.DICE2, dice.DICE3, dice.DICE4, dice.DICE5);
+            // The crew panel's stat objects hold the bars MonitoringStats fills (HP_CAP holds HP_Cap...).
+            var crew = Fresh<Creat_hero>();
+            foreach (var f in typeof(MonitoringStats).GetFields().Where(f => f.FieldType == typeof(UnityEngine.UI.Image)))
+                if (typeof(Creat_hero).GetField(f.Name.ToUpper())?.GetValue(crew) is GameObject bar) f.SetValue(Fresh<MonitoringStats>(), bar.GetComponent<UnityEngine.UI.Image>());
+            // One madness panel: shown by a madness card, it is what the madness die waits on and animates.
+            var madness = Fresh<Vibor_BED>().BezumieStart;
+            madness.SetActive(false);
+            Fresh<Dice_bez>().Bez_act = Fresh<DiceCheckZoneScript6>().BezumieAni = madness;
+            // Disaster card faces are hidden until drawn; death marks until a hero dies.
+            for (int i = 1; i <= 21; i++) Obj("lico" + i, false);
+            foreach (var s in new[] { "UP", "OR", "ME", "KA", "NA", "OB", "DV", "SK" }) Obj(s + "_S", false);   // section panels: shown with their camera
+            foreach (var n in new[] { "Avatar_Smert", "BG_Smert", "fishka_Smert_cup", "fishka_Smert_ing", "fishka_Smert_med", "fishka_Smert_pil" }) Obj(n, false);
             // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
             var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
             var controller = Obj("Animator controller").AddComponent<Animator>();
