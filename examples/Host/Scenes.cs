@@ -93,33 +93,61 @@ namespace Host
             music.Clip_enable = new bool[17];
             var dial = Add<LocalizedText_dial_new>();
             dial.LocalizationKeys = Enumerable.Range(0, 266).Select(i => "Dial." + i).ToArray();
+            // The throw key on each hero's throw button (MENU's Bros1..4 and Shift..Shift4, Smert's Brosok_*).
+            var dice = Fresh<DICE>();
+            var throws = new[] { dice.Brosok_cup, dice.Brosok_ing, dice.Brosok_med, dice.Brosok_pil };
+            var shifts = throws.Select(b => b.AddComponent<Shift>()).ToArray();
+            // The skill dialog on its panel (closed), the section pad on Olders_PAD (MENU's and the dialogue's).
+            var navig = Obj("NAVIK", false).AddComponent<Navig_dial>();
+            var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
             Add(typeof(FBPP_Menedger));
-            Add<MENU>();
-            Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Otdely_gamepad1), typeof(Example_GAME), typeof(Menu_playlist),
+            var menu = Add<MENU>();
+            Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Example_GAME), typeof(Menu_playlist),
                 typeof(LOAD_UP), typeof(SAVE_UP), typeof(SPRAVKA_UP), typeof(Setting_UP), typeof(Playlist_UP));
             var pod = Fresh<Vibor_POD>();
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
             Fresh<DiceCheckZoneScript6>().Blood = Enumerable.Range(0, 9).Select(i => Obj("Blood" + i)).ToArray();
             foreach (var name in new[] { "Activ_muve_CAP", "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) On<PressE>(name);
+            // Only the first hero's move sign is up; the room menus are closed.
+            foreach (var name in new[] { "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) Obj(name, false);
+            foreach (var f in typeof(Cap_muve).GetFields().Where(f => f.Name.StartsWith("batton_") || f.Name.StartsWith("but_strah_")))
+                ((GameObject)f.GetValue(Fresh<Cap_muve>())).SetActive(false);
             var getony = Fresh<GETONY>();
             getony.Podt.AddComponent<PressE1>();
             getony.Button_FATE.AddComponent<PressQ>();
-            Fresh<OTLADKA>().FATE_ACT_BUT.AddComponent<Gamepad_OTL>();
+            var otl = Fresh<OTLADKA>();
+            var pad = otl.FATE_ACT_BUT.AddComponent<Gamepad_OTL>();
+            pad.enabled = false;
             Fresh<MonitoringStats>().Camera.AddComponent<Gamepad_camera>();
-            var navig = Fresh<Navig_dial>();
-            var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
             dial.Olders_pad = navig.Olders_PAD;
-            Fresh<MENU>().Otdely_Gamepad = olders;
-            dial.Olders_educ = Fresh<Otdely_gamepad1>().gameObject;
+            // The skill panel's pieces are hidden until it opens; its buttons: each hero's ability,
+            // each section's action (otdel_bat6 the engine's), and the Lock.
+            foreach (var f in typeof(Navig_dial).GetFields().Where(f => new[] { "Hero_bat", "otdel_bat", "NAME_", "text_" }.Any(f.Name.StartsWith)))
+                ((GameObject)f.GetValue(navig)).SetActive(false);
+            foreach (var (button, method) in new[] { ("Hero_bat", "Batton_CUP"), ("Hero_bat1", "Batton_ING"), ("Hero_bat2", "Batton_MED"),
+                ("Hero_bat3", "Batton_PIL"), ("otdel_bat", "Button_otdel") }.Concat(Enumerable.Range(1, 6).Select(i => ("otdel_bat" + i, "Button_otdel" + i))))
+                OnClick((GameObject)Field(navig, button), navig, method);
+            OnClick(navig.Lock, dial, "LOCK_void");
+            menu.Otdely_Gamepad = olders;
+            Fresh<Creat_hero>().MENU = menu.menu; // the pause menu panel, closed
+            menu.menu.SetActive(false);
+            dial.Olders_educ.AddComponent<Otdely_gamepad1>().enabled = false;
+            // The skill button (the dialogue's ButNav) presses on NAVIK and opens the skill panel; it and
+            // the other popups that hold the dialogue's INFO are not up at the start.
+            dial.ButNav = otl.NAVIK_But;
+            otl.NAVIK_But.AddComponent<Navik_but>();
+            OnClick(otl.NAVIK_But, otl, "Navik_button");
+            otl.NAVIK_But.SetActive(false);
+            Obj("Vibor_PAD", false).AddComponent<Vibor_PAD>();
             var tactika = Fresh<TACTIKA>();
-            tactika.But_Pr.AddComponent<But_uprav>();
+            tactika.But_Pr.AddComponent<But_uprav>().enabled = false;
             tactika.Ekran.AddComponent<But_uprav1>();
             Fresh<Vibor_BED>().BED_ACT_GO.AddComponent<PressF3>();
             Add(typeof(Enter), typeof(Probel), typeof(Bezumie), typeof(Bedstvie), typeof(Avtoremont_bat1), typeof(HP_CAP),
                 typeof(Povezlo), typeof(Prevozm), typeof(Prodoljat), typeof(Soberis), typeof(Zapasi), typeof(BEZ_Void), typeof(INTRO),
                 typeof(StartGameDoska), typeof(StartGame), typeof(Gamepad_story), typeof(Story_card), typeof(Story_card2),
-                typeof(Story_card3), typeof(Navik_but), typeof(Vibor_PAD), typeof(Vibor_card1in3), typeof(Interfaace_def),
+                typeof(Story_card3), typeof(Vibor_card1in3), typeof(Interfaace_def),
                 typeof(Educ_1), typeof(DAM_info), typeof(Sudba), typeof(POV_UP), typeof(POV_OR), typeof(POV_ME), typeof(POV_KA),
                 typeof(POV_NA), typeof(POV_OB), typeof(POV_DV), typeof(DiceNumberTextScript), typeof(Vois_bed), typeof(Vois_char),
                 typeof(LocalizedDropdownOut), typeof(LocalizedTextOut), typeof(LocalizedTextOuStart), typeof(LocalizedTextOut1),
@@ -130,12 +158,27 @@ namespace Host
             Shared();
             LoadingScreen();
             Obj("Main Camera").AddComponent<Camera>();
-            var dice = Fresh<DICE>();
             var dies = new[] { dice.DICE1, dice.DICE2, dice.DICE3, dice.DICE4, dice.DICE5 };
             var zones = new Component[] { Fresh<DiceCheckZoneScript1>(), Fresh<DiceCheckZoneScript2>(), Fresh<DiceCheckZoneScript3>(),
                 Fresh<DiceCheckZoneScript4>(), Fresh<DiceCheckZoneScript5>() };
             for (int n = 1; n <= 5; n++)
                 Die(n, dies[n - 1], zones[n - 1].gameObject, new Vector3(0, n == 1 ? 12 : 13, 0), 1000);
+            (menu.Bros1, menu.Bros2, menu.Bros3, menu.Bros4) = (throws[0], throws[1], throws[2], throws[3]);
+            (menu.Shift, menu.Shift2, menu.Shift3, menu.Shift4) = (shifts[0], shifts[1], shifts[2], shifts[3]);
+            getony.Znak = dice.Button_Nastr; // the throw's "nastr" sign: 1 rolling, 2 settled, 0 confirmed
+            // Each die's own card panel ("jet"), face cards and re-roll button, shared by the scripts that
+            // show, confirm and re-roll it; the re-roll button calls its die's But_Fate.
+            for (int n = 1; n <= 5; n++)
+            {
+                var (zone, jet, fate) = (zones[n - 1], Field(getony, "Jet" + n), (GameObject)Field(otl, "But_FATE" + n));
+                Set(zone, "Dice", dies[n - 1]); Set(otl, "dice" + n, dies[n - 1]); dies[n - 1].SetActive(false);
+                Set(zone, "GETON", jet); Set(otl, "get" + n, jet); Set(pad, "Jet" + n, jet);
+                foreach (var (card, icon) in new[] { ("REM", "rem"), ("POD", "pod"), ("HP", "hp"), ("RAZ", "raz"), ("NAV", "nav"), ("PUS", "dira") })
+                    Set(zone, "GET_" + card, Obj(((GameObject)Field(dice, icon + n)).name, false));
+                Set(otl, "Pustota" + n, Field(dice, "dira" + n));
+                Set(getony, "Fadebut" + n, fate); Set(pad, "vibor" + n, fate); fate.SetActive(false);
+                OnClick(fate, otl, "But_Fate" + n);
+            }
             Die(6, Fresh<Dice_bez>().DICE6, Fresh<DiceCheckZoneScript6>().gameObject, new Vector3(-100, -35, 900), 10);
             // The controllers' state behaviours: the damage chain on the board's animator, the rest on one controller.
             var board = Fresh<RAUDS>().BG_GAME.GetComponent<Animator>();
@@ -179,6 +222,12 @@ namespace Host
             box.isTrigger = true;
             box.size = new Vector3(width, 0.5f, width);
         }
+
+        static object Field(object o, string name) => o.GetType().GetField(name).GetValue(o);
+        static void Set(object o, string name, object value) => o.GetType().GetField(name).SetValue(o, value);
+        /// <summary>The scene's Button.onClick: the button calls that method of that script.</summary>
+        static void OnClick(GameObject button, object target, string method) =>
+            button.GetComponent<UnityEngine.UI.Button>().onClick.AddListener(() => target.GetType().GetMethod(method).Invoke(target, null));
 
         /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>
         static T Fresh<T>() where T : Component =>

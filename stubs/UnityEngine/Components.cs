@@ -131,11 +131,15 @@ namespace UnityEngine
                 foreach (var other in colliders)
                 {
                     if (other.gameObject == box.gameObject || !box.gameObject.activeInHierarchy) continue;
-                    if (!box.Contains(other.transform.position)) { inside.Remove((box, other)); continue; }
+                    if (!box.Contains(other.transform.position) || Flying(other.transform)) { inside.Remove((box, other)); continue; }
                     if (inside.Add((box, other))) SendAll(box.gameObject, "OnTriggerEnter", other);
                     SendAll(box.gameObject, "OnTriggerStay", other);
                 }
         }
+
+        /// <summary>A body still moving from its impulse is in the air: its colliders touch no trigger yet.</summary>
+        static bool Flying(Transform t) =>
+            t != null && (t.gameObject.Find<Rigidbody>() is Rigidbody rb && rb.restAt >= 0 || Flying(t.parent));
 
         static void SendAll(GameObject g, string message, Collider other)
         {
