@@ -100,6 +100,9 @@ namespace Host
             // The skill dialog on its panel (closed), the section pad on Olders_PAD (MENU's and the dialogue's).
             var navig = Obj("NAVIK", false).AddComponent<Navig_dial>();
             var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
+            // MENU's Card1 confirms (madness die, madness, disaster, support card) sit on their pop-ups, closed.
+            Obj("But1", false).AddComponent<Shift2>(); Obj("But2", false).AddComponent<Shift3>(); Obj("But3", false).AddComponent<Shift4>();
+            Obj("PressFGO", false).AddComponent<PressF>();
             Add(typeof(FBPP_Menedger));
             var menu = Add<MENU>();
             Add(typeof(MonitoringStats), typeof(Olders_Start), typeof(Example_GAME), typeof(Menu_playlist),
@@ -117,6 +120,7 @@ namespace Host
             getony.Podt.AddComponent<PressE1>();
             getony.Button_FATE.AddComponent<PressQ>();
             var otl = Fresh<OTLADKA>();
+            otl.FATE_ACT_BUT = getony.Otladka; // the re-roll panel: "enter" in a section view, "OTAct" open
             var pad = otl.FATE_ACT_BUT.AddComponent<Gamepad_OTL>();
             pad.enabled = false;
             Fresh<MonitoringStats>().Camera.AddComponent<Gamepad_camera>();
