@@ -7,7 +7,7 @@ using Xunit;
 public class J16_DiceTests
 {
     /// <summary>Board from the start, the opening story read to its last line (the engineer's turn).</summary>
-    public static void OpeningOver()
+    internal static void OpeningOver()
     {
         Fresh.Board();
         Fresh.Run("wait 20");
@@ -17,13 +17,13 @@ public class J16_DiceTests
     }
 
     /// <summary>The face marker a die lies on: the lowest of its six "SideN-k" children.</summary>
-    public static int Bottom(GameObject die)
+    internal static int Bottom(GameObject die)
     {
         var sides = Enumerable.Range(0, die.transform.childCount).Select(die.transform.GetChild);
         return int.Parse(sides.OrderBy(s => s.position.y).First().name.Split('-')[1]);
     }
 
-    public static int[] Faces() => new[] { DiceCheckZoneScript1.GET1result, DiceCheckZoneScript2.GET2result,
+    internal static int[] Faces() => new[] { DiceCheckZoneScript1.GET1result, DiceCheckZoneScript2.GET2result,
         DiceCheckZoneScript3.GET3result, DiceCheckZoneScript4.GET4result, DiceCheckZoneScript5.GET5result };
 
     [Fact]

@@ -97,6 +97,7 @@ namespace Host
             var dice = Fresh<DICE>();
             var throws = new[] { dice.Brosok_cup, dice.Brosok_ing, dice.Brosok_med, dice.Brosok_pil };
             var shifts = throws.Select(b => b.AddComponent<Shift>()).ToArray();
+            foreach (var b in throws) b.SetActive(false); // shown by DICE.Batton_Brosok_* for the hero whose room is viewed
             // The skill dialog on its panel (closed), the section pad on Olders_PAD (MENU's and the dialogue's).
             var navig = Obj("NAVIK", false).AddComponent<Navig_dial>();
             var olders = navig.Olders_PAD.AddComponent<Otdely_gamepad>();
