@@ -9,6 +9,7 @@ public class J09_PauseMenuTests
         Fresh.Board();
         Fresh.Run("press Space", "wait 1");
         var menu = Fresh.The<MENU>();
+        Fresh.The<DICE>().Brosok_cup.SetActive(true); // the captain's throw button, up as when his room is viewed
         FBPP.SetInt("TAC3k", 1);
         Fresh.Run("press Escape");
         Assert.True(MENU.MenuM);

@@ -202,10 +202,12 @@ namespace UnityEngine
             return true;
         }
 
-        static void Log(Component target, string message, Exception e)
+        static void Log(Component target, string message, Exception e) => Log($"{target.GetType().Name}.{message} on '{target.name}'", e);
+
+        internal static void Log(string where, Exception e)
         {
             Errors.Add(e);
-            Console.Error.WriteLine($"[engine] {target.GetType().Name}.{message} on '{target.name}': {e.GetType().Name}: {e.Message}");
+            Console.Error.WriteLine($"[engine] {where}: {e.GetType().Name}: {e.Message}");
         }
 
         // ---- the absent scene ----------------------------------------------------------------

@@ -202,7 +202,12 @@ namespace UnityEngine.InputSystem
             if (Enum.TryParse<KeyCode>(control, true, out var key) && key != KeyCode.None) Input.Press(key);
             else if (Gamepad.current == null) Gamepad.current = new Gamepad();
             foreach (var a in All.Where(a => a.enabled && a.bindings.Contains(control, StringComparer.OrdinalIgnoreCase)).ToList())
-                a.performed?.Invoke(new CallbackContext { action = a });
+                foreach (var handler in a.performed?.GetInvocationList() ?? new Delegate[0])
+                {
+                    // As the Input System does, a handler's exception is logged and the others still run.
+                    try { ((Action<CallbackContext>)handler)(new CallbackContext { action = a }); }
+                    catch (Exception e) { Engine.Log($"{a.name}.performed", e); }
+                }
         }
     }
 
