@@ -224,6 +224,8 @@ namespace Host
             Fresh<Creat_hero>().MENU = menu.menu;
             Fresh<Olders_Start>().transform.SetParent(Obj("GAME", false).transform); // reruns each time the board comes back
             Fresh<RAUDS>().OLDERS = Obj("Olders", false); // the crew panel: hidden at a round's end, shown 15 s into the next
+            // Its pads (the crew switch and the section pad, which MENU pauses with it) go with it: deaf on the tactic screen.
+            foreach (var c in new Component[] { Fresh<Creat_hero>(), olders }) c.transform.SetParent(Obj("Olders", false).transform);
             GameObject Entry(int n, UnityEngine.Events.UnityAction page) { var e = Obj("menu entry " + n); e.transform.SetParent(menu.menu.transform); e.AddComponent<Button>().onClick.AddListener(page); return e; }
             (pause.vibor1, pause.vibor2, pause.vibor3) = (Entry(1, menu.Vibor1), Entry(2, menu.Vibor2), Entry(3, menu.Vibor3));
             (pause.vibor4, pause.vibor5, pause.vibor6) = (Entry(4, menu.Vibor4), Entry(5, menu.Vibor5), Entry(6, menu.Vibor6));
@@ -245,7 +247,10 @@ namespace Host
             Obj("Vibor_PAD", false).AddComponent<Vibor_PAD>();
             var tactika = Fresh<TACTIKA>();
             tactika.But_Pr.AddComponent<But_uprav>().enabled = false;
-            tactika.Ekran.AddComponent<But_uprav1>();
+            // The screen's pad presses its food and tactic tabs, the buttons TACTIKA turns off and on with it.
+            var tabs = tactika.Ekran.AddComponent<But_uprav1>();
+            (tabs.EDA, tabs.TAC) = (tactika.But_EDA, tactika.But_Tack);
+            OnClick(tactika.But_EDA, tactika.But_Provisiua); OnClick(tactika.But_Tack, tactika.But_Tactika);
             // The tactic screen: raised by RAUDS at a new round, closed by its own Tacktita_exit; hidden in round 1.
             Fresh<RAUDS>().TACTIKA = tactika.Tactika = tactika.gameObject;
             tactika.But_Pr.transform.SetParent(tactika.transform); tactika.Ekran.transform.SetParent(tactika.transform);
