@@ -107,6 +107,25 @@ public class J15_TacticTests
     }
 
     [Fact]
+    public void PadSwitchesTheScreensTabsAndTheBoardsPadsStayDeaf()
+    {
+        J21_RoundTests.Prologue();
+        Fresh.Run("wait 13"); // the crew panel up, as in play
+        J21_RoundTests.EndTurn();
+        var t = Fresh.The<TACTIKA>();
+        var tab = t.Tactika.GetComponent<Animator>();
+        float section = Fresh.The<Otdely_gamepad>().vibor, hero = GlobalSet.HERO, slot = TACTIKA.ViborCard;
+        Fresh.Run("press Q");
+        Assert.True(tab.GetBool("1")); // the food tab
+        Fresh.Run("press rightShoulder", "press RightArrow", "press F");
+        Assert.Equal(slot % 3 + 1, TACTIKA.ViborCard);
+        Assert.Equal((section, hero), (Fresh.The<Otdely_gamepad>().vibor, GlobalSet.HERO)); // the hidden board's section pad and crew switch
+        Fresh.Run("press LeftShift");
+        Assert.False(tab.GetBool("1")); // back to the tactic tab
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void CardThatKillsTheLastHpIsDefeat()
     {
         var t = Deal();
