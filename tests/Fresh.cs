@@ -71,6 +71,9 @@ public static class Fresh
         foreach (var l in lines) Host.Commands.Run(l, TextWriter.Null);
     }
 
+    /// <summary>The scene's object of that name.</summary>
+    public static GameObject Named(string name) => Engine.Objects.First(g => g.name == name);
+
     public static T The<T>() where T : Component =>
         Engine.Objects.SelectMany(g => g.GetComponents()).OfType<T>().First();
 }

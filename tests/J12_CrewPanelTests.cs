@@ -7,7 +7,6 @@ using Xunit;
 public class J12_CrewPanelTests
 {
     static readonly string[] Crew = { "CAP", "ING", "MED", "PIL" };
-    static GameObject O(string name) => Engine.Objects.First(g => g.name == name);
     static float Hp(int hero) => new[] { GlobalSet.HP_Cap, GlobalSet.HP_Ing, GlobalSet.HP_Med, GlobalSet.HP_Pil }[hero - 1];
 
     /// <summary>Only that hero's stats, name and token highlight are shown; its bar holds its HP.</summary>
@@ -16,12 +15,12 @@ public class J12_CrewPanelTests
         Assert.Equal(hero, GlobalSet.HERO);
         for (int h = 1; h <= 4; h++)
         {
-            Assert.Equal(h == hero, O("HP_" + Crew[h - 1]).activeSelf);
-            Assert.Equal(h == hero, O("RAZ_" + Crew[h - 1]).activeSelf);
-            Assert.Equal(h == hero, O("Name_" + Crew[h - 1]).activeSelf);
-            Assert.Equal(h == hero, O(new[] { "Cap", "Ing", "Med", "Pil" }[h - 1] + "_fishka").GetComponent<Animator>().GetBool("vibor"));
+            Assert.Equal(h == hero, Fresh.Named("HP_" + Crew[h - 1]).activeSelf);
+            Assert.Equal(h == hero, Fresh.Named("RAZ_" + Crew[h - 1]).activeSelf);
+            Assert.Equal(h == hero, Fresh.Named("Name_" + Crew[h - 1]).activeSelf);
+            Assert.Equal(h == hero, Fresh.Named(new[] { "Cap", "Ing", "Med", "Pil" }[h - 1] + "_fishka").GetComponent<Animator>().GetBool("vibor"));
         }
-        Assert.Equal(Hp(hero) / 6f, O("HP_" + Crew[hero - 1]).GetComponent<Image>().fillAmount);
+        Assert.Equal(Hp(hero) / 6f, Fresh.Named("HP_" + Crew[hero - 1]).GetComponent<Image>().fillAmount);
     }
 
     /// <summary>A new game played through round 1's short tutorial to the end of its story.</summary>
@@ -70,17 +69,17 @@ public class J12_CrewPanelTests
         LocalizedText_dial_new.R10_RANA = true;
         Fresh.Run("click Creat_hero.Creat_MED");
         AssertShown(3);
-        Assert.True(O("Nervi_st").activeSelf);
-        Assert.False(O("NotToDay").activeSelf);
+        Assert.True(Fresh.Named("Nervi_st").activeSelf);
+        Assert.False(Fresh.Named("NotToDay").activeSelf);
         Fresh.Run("click Creat_hero.Creat_PIL");
         AssertShown(4);
-        Assert.False(O("Nervi_st").activeSelf);
-        Assert.True(O("NotToDay").activeSelf);
-        Assert.True(O("RANA_Status").activeSelf);
+        Assert.False(Fresh.Named("Nervi_st").activeSelf);
+        Assert.True(Fresh.Named("NotToDay").activeSelf);
+        Assert.True(Fresh.Named("RANA_Status").activeSelf);
         GlobalSet.HP_Ing = 0;
         Fresh.Run("click Creat_hero.Creat_ING");
-        Assert.False(O("RANA_Status").activeSelf);
-        Assert.True(O("Avatar_Smert").activeSelf);
+        Assert.False(Fresh.Named("RANA_Status").activeSelf);
+        Assert.True(Fresh.Named("Avatar_Smert").activeSelf);
         Assert.Equal(0f, GlobalSet.RAZ_Ing);
         Assert.Empty(Engine.Errors);
     }

@@ -8,7 +8,6 @@ using Xunit;
 public class J13_DisasterTests
 {
     static readonly string[] Dam = { "", "UP", "OR", "ME", "KA", "NA", "OB", "DV" };
-    static GameObject O(string name) => Engine.Objects.First(g => g.name == name);
     static float G(string field) => Convert.ToSingle(typeof(GlobalSet).GetField(field).GetValue(null));
     static void S(string field, float v) => typeof(GlobalSet).GetField(field).SetValue(null, v);
     static readonly string[] Crew = { "Cap", "Ing", "Med", "Pil" };
@@ -51,7 +50,7 @@ public class J13_DisasterTests
         int card = (int)bed.Card;
         float kolvo = Vibor_BED.Kolvo_BED;
         Assert.InRange(card, 1, 21);                      // round 1 deals ship cards only
-        Assert.True(O("lico" + card).activeSelf);
+        Assert.True(Fresh.Named("lico" + card).activeSelf);
         Fresh.Run("press Space", "wait 2.5");             // confirmed before the card asks: nothing happens
         Assert.All(Dam.Skip(1), s => Assert.Equal(0f, G($"Remont_{s}_int")));
         Confirm();
@@ -61,8 +60,8 @@ public class J13_DisasterTests
         Assert.True(G("Povresjdenie_" + Dam[sec]) > 0);
         Assert.True((bool)typeof(Vibor_BED).GetField("proverka_" + Dam[sec].ToLower()).GetValue(null));
         Assert.Equal(sec, Camera_trigger.ActivCamF);
-        Assert.True(O(Dam[sec] + "_S").activeSelf);
-        Assert.False(O("lico" + card).activeSelf);
+        Assert.True(Fresh.Named(Dam[sec] + "_S").activeSelf);
+        Assert.False(Fresh.Named("lico" + card).activeSelf);
         Fresh.Run("wait 4");
         Assert.Equal(0f, Camera_trigger.ActivCamF);
         Assert.Equal(kolvo - 1, Vibor_BED.Kolvo_BED);
@@ -104,7 +103,7 @@ public class J13_DisasterTests
         Fresh.Run("click Bezumie.Ispytanie", "wait 7");
         Assert.Equal(1f, GlobalSet.HP_Cap);
         Assert.False(Smert.CUP_dead);
-        Assert.True(O("Uron_sebe_cup").activeSelf);
+        Assert.True(Fresh.Named("Uron_sebe_cup").activeSelf);
         Assert.Empty(Engine.Errors);
     }
 
@@ -117,7 +116,7 @@ public class J13_DisasterTests
         int h = (int)Vibor_BED.Hero_bez;
         Func<bool> angry = () => (bool)typeof(Vibor_BED).GetField("agressiua_" + new[] { "cup", "ing", "med", "pil" }[h - 1]).GetValue(null);
         Assert.True(angry());
-        Assert.True(O("Agressiua_st").activeSelf);
+        Assert.True(Fresh.Named("Agressiua_st").activeSelf);
         int other = h == 1 ? 2 : 1, last = h == 4 ? 3 : 4;   // two heroes walk onto the square; the first in crew order is hit
         S(Places[last - 1], G(Places[h - 1]));
         S(Places[other - 1], G(Places[h - 1]));
@@ -125,7 +124,7 @@ public class J13_DisasterTests
         Assert.Equal(4f, G("HP_" + Crew[other - 1]));
         Assert.Equal(6f, G("HP_" + Crew[last - 1]));
         Assert.False(angry());
-        Assert.False(O("Agressiua_st").activeSelf);
+        Assert.False(Fresh.Named("Agressiua_st").activeSelf);
         Assert.Empty(Engine.Errors);
     }
 

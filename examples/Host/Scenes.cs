@@ -187,7 +187,7 @@ namespace Host
             var tracks = menu.POD6.AddComponent<Menu_playlist>();
             var player = new UnityAction[] { music.Play_player, music.Pause_player, music.Stop_player, music.Random_player, music.Loop_player, music.Next_player };
             var playlist = menu.POD6.AddComponent<Playlist_UP>();
-            GameObject Track(int i) => (GameObject)typeof(Menu_playlist).GetField("Music" + i).GetValue(tracks);
+            GameObject Track(int i) => (GameObject)Field(tracks, "Music" + i);
             Rows(playlist, 22, i => i <= 16 ? Track(i) : Obj("Player" + i), i => i <= 16 ? Call(tracks, "Select" + i) : player[i - 17]);
             for (int i = 2; i <= 16; i++) Track(i).SetActive(false);
             playlist.Music = music.gameObject;
@@ -195,8 +195,8 @@ namespace Host
             pod.Cards = Enumerable.Range(0, 28).Select(i => Obj("Card" + i)).ToArray();
             foreach (var card in pod.Cards) card.AddComponent<Upravlen_F>().enabled = false;
             // The support cards karta1..27 are the hand's Cards[1..27] (not the disaster cards of the same names).
-            for (int i = 1; i < 28; i++) typeof(Vibor_POD).GetField("karta" + i).SetValue(pod, pod.Cards[i]);
-            for (int i = 1; i < 28; i++) ((GameObject)typeof(Vibor_POD).GetField($"POD{i}_lico").GetValue(pod)).SetActive(false); // faces show once drawn
+            for (int i = 1; i < 28; i++) Set(pod, "karta" + i, pod.Cards[i]);
+            for (int i = 1; i < 28; i++) ((GameObject)Field(pod, $"POD{i}_lico")).SetActive(false); // faces show once drawn
             // No card is on show at the start: the take and confirm prompts are off until the card animations turn them on.
             menu.PressF2.enabled = false;
             menu.PressF.enabled = false;
@@ -204,7 +204,7 @@ namespace Host
             // The repair cards read each section's damage off the board's section objects, the ones MonitoringStats keeps it on.
             foreach (var repair in new Component[] { Fresh<Avtoremont>(), Fresh<AvtoRv2>() })
                 foreach (var s in new[] { "uprav", "orang", "med", "kaut", "navi", "observ", "dvig" })
-                    repair.GetType().GetField(s).SetValue(repair, typeof(MonitoringStats).GetField("otdel_" + s).GetValue(Fresh<MonitoringStats>()));
+                    Set(repair, s, Field(Fresh<MonitoringStats>(), "otdel_" + s));
             Fresh<DiceCheckZoneScript6>().Blood = Enumerable.Range(0, 9).Select(i => Obj("Blood" + i)).ToArray();
             foreach (var name in new[] { "Activ_muve_CAP", "Activ_muve_Inj", "Activ_muve_Med", "Activ_muve_pil" }) On<PressE>(name);
             // Only the first hero's move sign is up; the room menus are closed.
@@ -274,7 +274,7 @@ namespace Host
             // The history: the Story_card button (Gamepad_story) opens the panel whose slots reveal the disaster and support cards drawn.
             var history = Obj("History", false).AddComponent<Story_card>();
             Own(history, "crd", false);
-            GameObject Slot(string name) => (GameObject)typeof(Story_card).GetField(name).GetValue(history);
+            GameObject Slot(string name) => (GameObject)Field(history, name);
             for (int i = 1; i <= 10; i++)
             {
                 var bez = Slot("crd" + i).AddComponent<Story_card2>();
@@ -392,7 +392,7 @@ namespace Host
         static GameObject Button(string name, UnityEngine.Events.UnityAction call)
         {
             var g = Engine.Objects.FirstOrDefault(o => o.name == name) ?? new GameObject(name);
-            g.GetComponent<UnityEngine.UI.Button>().onClick.AddListener(call);
+            OnClick(g, call);
             return g;
         }
         static void OnClick(GameObject button, UnityEngine.Events.UnityAction call) => button.GetComponent<Button>().onClick.AddListener(call);
@@ -412,8 +412,8 @@ namespace Host
             for (int i = 1; i <= n; i++)
             {
                 var r = row(i);
-                pad.GetType().GetField("vibor" + i).SetValue(pad, r);
-                r.GetComponent<Button>().onClick.AddListener(click(i));
+                Set(pad, "vibor" + i, r);
+                OnClick(r, click(i));
             }
         }
 
@@ -422,8 +422,7 @@ namespace Host
         static object Field(object o, string name) => o.GetType().GetField(name).GetValue(o);
         static void Set(object o, string name, object value) => o.GetType().GetField(name).SetValue(o, value);
         /// <summary>The scene's Button.onClick: the button calls that method of that script.</summary>
-        static void OnClick(GameObject button, object target, string method) =>
-            button.GetComponent<UnityEngine.UI.Button>().onClick.AddListener(() => target.GetType().GetMethod(method).Invoke(target, null));
+        static void OnClick(GameObject button, Component target, string method) => OnClick(button, Call(target, method));
 
         /// <summary>The scene's instance of a script (furnished by a root's fields).</summary>
         static T Fresh<T>() where T : Component =>
