@@ -122,11 +122,7 @@ public class menuKn : MonoBehaviour {
         FBPP.SetFloat ("Music_save", GlobalSet.Music);
         FBPP.SetFloat ("Sound_save", GlobalSet.Sound);
 
-        // Only the fullscreen state is written here, so a saved value of 1 stays in place after
-        // fullscreen is turned off.
-        if (isFullscreen == true) {
-            FBPP.SetInt ("IsFull", 1);
-        }
+        FBPP.SetInt ("IsFull", isFullscreen ? 1 : 0);
 
         FBPP.SetInt ("quality_save", quality);
         // The dropdown index is what gets stored, and Load_Setting maps it back to a resolution.

@@ -332,6 +332,7 @@ public class RAUDS : MonoBehaviour
         }else
         if (GlobalSet.RAUND == 11)
         {
+            BG_DOWN = false;
             Loading.loadLevel = 3;
             this.LoadingScreen.SetActive(true);
         }

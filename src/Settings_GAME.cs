@@ -53,11 +53,7 @@ public class Settings_GAME : MonoBehaviour
     {
         FBPP.SetFloat("Music_save", GlobalSet.Music);
         FBPP.SetFloat("Sound_save", GlobalSet.Sound);
-        // Only 1 is ever written. Once stored, choosing windowed mode never resets IsFull to 0.
-        if (isFullscreen == true)
-        {
-            FBPP.SetInt("IsFull", 1);
-        }
+        FBPP.SetInt("IsFull", isFullscreen ? 1 : 0);
         FBPP.SetInt("quality_save", quality);
         FBPP.SetInt("resol_save", resolutionDropdown.value);
         FBPP.SetInt("ChangeVois_save", ChangeVois.value);

@@ -44,6 +44,29 @@ public class J04_SettingsTests
         Assert.Empty(Engine.Errors);
     }
 
+    /// <summary>Fullscreen turned off is stored as off, so it is still off after the next start.</summary>
+    [Fact]
+    public void FullscreenTurnedOffIsKeptAfterARestart()
+    {
+        string[] openRow5 = { "wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F",
+            "press DownArrow", "press DownArrow", "press DownArrow", "press DownArrow" };
+        string[] leave = { "press Escape", "press DownArrow", "press DownArrow", "press F" };
+        Fresh.Boot();
+        Fresh.Run(openRow5);
+        Fresh.Run("press F");
+        Fresh.Run(leave);
+        Assert.Equal(1, FBPP.GetInt("IsFull"));
+        Fresh.Restart();
+        Fresh.Run(openRow5);
+        Fresh.Run("press F", "press F");
+        Assert.False(Fresh.The<menuKn>().isFullscreen);
+        Fresh.Run(leave);
+        Fresh.Restart();
+        Fresh.Run("wait 8");
+        Assert.Equal(0, FBPP.GetInt("IsFull", 1));
+        Assert.Empty(Engine.Errors);
+    }
+
     [Fact]
     public void PadRowsWrapAndSlidersStopAtTheirBounds()
     {

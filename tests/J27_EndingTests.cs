@@ -64,6 +64,13 @@ public class J27_EndingTests
         Assert.True(Line("Cup_end_en", "T_name2"));
         Assert.True(Line("Ing_end_text", "T_baza3_2"));
         Assert.True(Line("Med_end_text", "T_baza2_1"));
+        // Back to the menu, a new game in the same run keeps round 1 through its opening damage demo.
+        Fresh.Run("click END_OPEN.END_but", "state END_exit exit", "wait 8");
+        Fresh.ToBoard();
+        for (int i = 0; i < 12 && LocalizedText_dial_new.dial != 29; i++) Fresh.Run("press Space", "wait 1");
+        J21_RoundTests.Chain();
+        Fresh.Run("wait 3");
+        Assert.Equal(1, GlobalSet.RAUND);
         Assert.Empty(Engine.Errors);
     }
 }
