@@ -106,7 +106,7 @@ namespace UnityEngine
     }
 
     /// <summary>
-    /// The plain physics the dice need: a body given an impulse moves until it has settled, then
+    /// The plain physics the dice need: a body given an impulse moves and turns until it has settled, then
     /// lies on its nearest face with velocity exactly zero; trigger boxes report the colliders
     /// whose positions lie inside them.
     /// </summary>
@@ -125,6 +125,11 @@ namespace UnityEngine
                 {
                     rb.restAt = -1;
                     rb.velocity = Vector3.zero;
+                    // It has turned by its spin (radians a second) for the time it moved, then lies on its nearest face.
+                    var w = rb.angularVelocity;
+                    float speed = MathF.Sqrt(w.x * w.x + w.y * w.y + w.z * w.z), half = speed * SettleTime / 2;
+                    if (speed > 0) rb.transform.rotation = new Quaternion(w.x / speed * MathF.Sin(half), w.y / speed * MathF.Sin(half),
+                        w.z / speed * MathF.Sin(half), MathF.Cos(half)) * rb.transform.rotation;
                     rb.angularVelocity = Vector3.zero;
                     rb.transform.rotation = Rest(rb.transform.rotation);
                 }
