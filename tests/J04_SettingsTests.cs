@@ -40,7 +40,26 @@ public class J04_SettingsTests
         QualitySettings.SetQualityLevel(0);
         Fresh.ToBoard();
         Assert.Equal((2560, 1440, 2), (Screen.width, Screen.height, QualitySettings.GetQualityLevel()));
+        Fresh.Run("press Escape", "press DownArrow", "press F"); // the pause menu's settings page
         Assert.Equal(music, Fresh.The<Settings_GAME>().SL_Music.GetComponent<Slider>().value);
+        Assert.Empty(Engine.Errors);
+    }
+
+    /// <summary>The pause menu's settings page stores what the pad changed when it closes; the next save keeps it for the next start.</summary>
+    [Fact]
+    public void InGameSettingsAreStoredWhenThePageClosesAndKeptByTheNextSave()
+    {
+        Fresh.Board();
+        Fresh.Run("press Space", "wait 1", "press Escape", "press DownArrow", "press F");
+        float music = Step(Fresh.The<Settings_GAME>().SL_Music, GlobalSet.Music, 1);
+        Fresh.Run("press DownArrow", "press DownArrow", "press RightArrow");
+        Assert.Equal(music, GlobalSet.Music);
+        Fresh.Run("click MENU.Back", "press Escape");
+        Assert.Equal(music, FBPP.GetFloat("Music_save"));
+        J08_SaveTests.Autosave(hp: 3, raund: 2, card: 0);
+        Fresh.Restart();
+        Fresh.Run("wait 8");
+        Assert.Equal(music, GlobalSet.Music);
         Assert.Empty(Engine.Errors);
     }
 

@@ -14,21 +14,18 @@ public class J06_NewGameTests
     [Fact]
     public void MultiplayerNamesAndDropdownsReachTheBoard()
     {
-        var screen = NewGameScreen();
+        NewGameScreen();
         SAVE.Download = 4; // a Continue earlier in the session
         Fresh.Run("click new_game_script.StartMultyPlay", "click new_game_script.Сomplexity3");
-        screen.Name1.GetComponent<Text>().text = "Ann"; // typed; the other three names left empty
-        int[] picks = { 3, 0, 1, 2 };
-        (screen.Play1DD.value, screen.Play2DD.value, screen.Play3DD.value, screen.Play4DD.value) = (picks[0], picks[1], picks[2], picks[3]);
-        Fresh.Run("click new_game_script.Proverka_Single", "wait 3");
+        // The second player takes the first piece and types a name; the other pieces stay with their own players.
+        Fresh.Run("set Play1DD 1", "set Name2 Bob", "click new_game_script.Proverka_Single", "wait 3");
         Assert.Equal(2, Engine.ActiveScene);
         Assert.Equal((2f, 3f, 0), (GlobalSet.MODE, GlobalSet.complexity, SAVE.Download));
         Assert.True(GlobalSet.NOT_education && !GlobalSet.education); // tutorial toggle left off
-        Assert.Equal(new[] { picks[0] + 1f, picks[1] + 1f, picks[2] + 1f, picks[3] + 1f },
-            new[] { Multyplayer.PlayerF1, Multyplayer.PlayerF2, Multyplayer.PlayerF3, Multyplayer.PlayerF4 });
-        Assert.Equal(("Ann", "Player 2", "Player 4"), (Multyplayer.PlayerNAME1, Multyplayer.PlayerNAME2, Multyplayer.PlayerNAME4));
+        Assert.Equal(new[] { 2f, 2f, 3f, 4f }, new[] { Multyplayer.PlayerF1, Multyplayer.PlayerF2, Multyplayer.PlayerF3, Multyplayer.PlayerF4 });
+        Assert.Equal(("Player 1", "Bob", "Player 4"), (Multyplayer.PlayerNAME1, Multyplayer.PlayerNAME2, Multyplayer.PlayerNAME4));
         // Piece 1 belongs to player PlayerF1, whose name the board shows.
-        Assert.Equal(Multyplayer.PlayerNAME4, Fresh.The<Multyplayer>().PlayerNG.GetComponent<Text>().text);
+        Assert.Equal("Bob", Fresh.The<Multyplayer>().PlayerNG.GetComponent<Text>().text);
         Assert.Empty(Engine.Errors);
     }
 

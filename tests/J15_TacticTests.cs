@@ -36,6 +36,11 @@ public class J15_TacticTests
         UnityEngine.Random.Source = new System.Random(5);
         var t = Deal();
         Assert.Equal(2, GlobalSet.RAUND);
+        // The screen shows every hero's health and reason on its own labels, and its first step panel.
+        Assert.All(new[] { t.HP_CUP, t.HP_ING, t.HP_MED, t.HP_PIL, t.RAZ_CUP, t.RAZ_ING, t.RAZ_MED, t.RAZ_PIL, t.BOARD_start },
+            label => Assert.True(label.activeInHierarchy));
+        Assert.Equal($"{GlobalSet.RAZ_Pil}/{t.vivod_def_HP_RAZ}", t.RAZ_PIL.GetComponent<Text>().text);
+        Assert.False(t.BOARD_L1.activeInHierarchy);
         var cards = new[] { t.CardA, t.CardB, t.CardC };
         Assert.Equal(3, cards.Distinct().Count());
         Assert.All(cards, c => Assert.InRange(c, 1, 27));

@@ -35,6 +35,7 @@ public class J16_DiceTests
         var (pod, hp, raz, nav, pus) = (GlobalSet.PODDERGKA, GlobalSet.HP_Ing, GlobalSet.RAZ_Ing, GlobalSet.NAVIK_ING, GlobalSet.PUSTOTA_INJ);
         Fresh.Run("click Camera_trigger.Active_Dvij", "press LeftShift", "wait 0.5", "press LeftShift", "wait 0.5");
         Assert.Equal(1, GlobalSet.BROSOK_ING);
+        Assert.Equal($"{GlobalSet.BROSOK_ING}", Fresh.The<GETONY>().FATE_Str.GetComponent<UnityEngine.UI.Text>().text); // throws left, not the fate
         Assert.Equal(new int[5], Faces()); // still rolling: nothing read, confirm refused
         Fresh.Run("press E");
         Assert.Equal(nav, GlobalSet.NAVIK_ING);

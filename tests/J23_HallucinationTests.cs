@@ -38,6 +38,7 @@ public class J23_HallucinationTests
         {
             Fresh.Board();
             var bez = Fresh.The<BEZ_Void>();
+            for (int e = 1; e <= 13; e++) Assert.False(Shown(bez, e)); // nothing before the first roll
             (int w, int h, int q) = (Screen.width, Screen.height, QualitySettings.GetQualityLevel());
             GlobalSet.RAZ_Cap = 0;                          // the captain, the hero at the start, has lost his mind
             int n = 0;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class J30_KeyboardTests
@@ -13,13 +12,10 @@ public class J30_KeyboardTests
         var usage = Fresh.The<KeyboardUsageExample>();
         var keyboard = usage.UIKeyboard;
         Assert.False(keyboard.activeSelf);
-        usage.Activ.ActivateInputField(); // the player clicks the field
-        Fresh.Run("wait 0.1");
+        Fresh.Run("click Activ", "wait 0.1"); // the player clicks the field
         Assert.True(keyboard.activeSelf);
-        void Key(string name) => keyboard.transform.GetChild(System.Array.IndexOf(new[] { "A", "B", "C", "Backspace" }, name)).GetComponent<Button>().onClick.Invoke();
-        Key("Backspace"); // nothing typed yet: nothing to remove
-        Fresh.Run("click KeyboardKey.KeyPressed"); // the first key, A
-        Key("C"); Key("B"); Key("Backspace"); Key("A");
+        Fresh.Run("click Backspace"); // nothing typed yet: nothing to remove
+        Fresh.Run("click A", "click C", "click B", "click Backspace", "click A");
         Fresh.Run("wait 0.1");
         Assert.Equal("ACA", usage.Activ.text);
         Assert.Equal("ACA", Fresh.The<InputFieldGetString>().GetComponent<TMPro.TMP_InputField>().text);

@@ -71,6 +71,13 @@ namespace Host
             OnClick(menu.Set, menu.Settings); OnClick(menu.Exit, menu.ExitGame);
             var example = Add<Example>();
             var newGame = Obj("NewGame", false).AddComponent<new_game_script>();
+            // Each piece's dropdown lists the four players and starts on its own one.
+            var pieces = new[] { newGame.Play1DD, newGame.Play2DD, newGame.Play3DD, newGame.Play4DD };
+            for (int n = 1; n <= 4; n++)
+            {
+                pieces[n - 1].options = Enumerable.Range(1, 4).Select(i => new Dropdown.OptionData { text = "Player " + i }).ToList();
+                pieces[n - 1].value = n - 1;
+            }
             var pad = On<Gamepad_2>("NewGame", false);
             (pad.BUT1, pad.BUT2, pad.BUT3, pad.BUT4) = (Button("SinglePlay", newGame.StartSinglePlay),
                 Button("MultyPlay", newGame.StartMultyPlay), Button("EducationBut", newGame.EducationBut), Button("Start_new", newGame.Proverka_Single));
@@ -165,6 +172,7 @@ namespace Host
             On<Shift2>("But1"); On<Shift3>("But2"); On<Shift4>("But3");
             foreach (var b in new[] { "But1", "But2", "But3" }) Obj(b, false);
             var pause = Obj("menu", false).AddComponent<Menu_uprav_game>(); // the pause menu's list, live while it is open
+            Obj("Settings page", false).AddComponent<Settings_GAME>(); // the in-game settings on MENU.POD2: loaded on opening, saved on closing
             var menu = Add<MENU>();
             // The pause menu's save page (3) and load page (4), each with its pad and buttons.
             (menu.POD3, menu.POD4) = (Obj("SAVE_page", false), Obj("LOAD_page", false));
@@ -212,6 +220,7 @@ namespace Host
             foreach (var f in typeof(Cap_muve).GetFields().Where(f => f.Name.StartsWith("batton_") || f.Name.StartsWith("but_strah_")))
                 ((GameObject)f.GetValue(Fresh<Cap_muve>())).SetActive(false);
             var getony = Fresh<GETONY>();
+            Own(getony, "FATE_Str"); // the throws left, not OTLADKA's fate
             getony.Podt.AddComponent<PressE1>();
             getony.Button_FATE.AddComponent<PressQ>();
             var otl = Fresh<OTLADKA>();
@@ -246,6 +255,14 @@ namespace Host
             otl.NAVIK_But.SetActive(false);
             Obj("Vibor_PAD", false).AddComponent<Vibor_PAD>();
             var tactika = Fresh<TACTIKA>();
+            // The tactic screen's own crew labels and step panels: BOARD_start and its button up, each step hidden until a card shows it.
+            Own(tactika, "HP_"); Own(tactika, "RAZ_");
+            foreach (var f in Fields(tactika, "HP_").Concat(Fields(tactika, "RAZ_")).Concat(Fields(tactika, "BOARD")))
+            {
+                var part = (GameObject)f.GetValue(tactika);
+                part.transform.SetParent(tactika.transform);
+                if (f.Name.StartsWith("BOARD")) part.SetActive(f.Name == "BOARD_start" || f.Name == "BOARD_butStart");
+            }
             tactika.But_Pr.AddComponent<But_uprav>().enabled = false;
             // The screen's pad presses its food and tactic tabs, the buttons TACTIKA turns off and on with it.
             var tabs = tactika.Ekran.AddComponent<But_uprav1>();
@@ -295,6 +312,10 @@ namespace Host
                 typeof(LocalizedTextOut2), typeof(LocalizedTextDialog), typeof(d1), typeof(dial1), typeof(Text_Out),
                 typeof(CardInfoScr), typeof(Card.CardManagerScr), typeof(CardScr), typeof(CardScrr), typeof(Card_Vibros),
                 typeof(Cards_poddergkka), typeof(Pod_remont1), typeof(Poddergka), typeof(Resp_bat), typeof(Attacker), typeof(Damageable));
+            // The hallucinations are down until one is rolled (MENU's BG_Load then shows the round's background).
+            var visions = Fresh<BEZ_Void>();
+            foreach (var f in Fields(visions, "").Where(f => f.Name != "BG_GAME" && f.Name != "CMD" && f.Name != "Navik" && f.Name != "Bez_void"))
+                ((GameObject)f.GetValue(visions)).SetActive(false);
             Fresh<Soberis>().RAZ_Card = 3; // the inspector's value: +3 reason, as support cards 6 and 7 give
             // The board video's opening lines: on Space each line hides its own object and shows the next.
             var (line1, line2, line3, line4) = (Fresh<LocalizedTextOuStart>(), Fresh<LocalizedTextOut>(), Fresh<LocalizedTextOut2>(), Fresh<d1>());

@@ -204,7 +204,7 @@ namespace UnityEngine
 
         static void Log(Component target, string message, Exception e) => Log($"{target.GetType().Name}.{message} on '{target.name}'", e);
 
-        internal static void Log(string where, Exception e)
+        public static void Log(string where, Exception e)
         {
             Errors.Add(e);
             Console.Error.WriteLine($"[engine] {where}: {e.GetType().Name}: {e.Message}");

@@ -101,9 +101,10 @@ namespace UnityEngine.UI
 
     public class InputField : Selectable
     {
+        static InputField focused; // one field at a time has the keyboard
         public string text { get; set; } = "";
-        public bool isFocused { get; private set; }
-        public void ActivateInputField() => isFocused = true;
+        public bool isFocused => focused == this;
+        public void ActivateInputField() => focused = this;
     }
 }
 
