@@ -61,6 +61,8 @@ public class Settings_GAME : MonoBehaviour
 
     public void Load_Setting()
     {
+        quality = FBPP.GetInt("quality_save");
+        resolutionDropdown.value = FBPP.GetInt("resol_save");
         // A stored 0 is treated as no saved value, so muting to exactly 0 is not restored on the
         // next launch.
         if (FBPP.GetFloat("Music_save") > 0)

@@ -42,6 +42,8 @@ public class J04_SettingsTests
         Assert.Equal((2560, 1440, 2), (Screen.width, Screen.height, QualitySettings.GetQualityLevel()));
         Fresh.Run("press Escape", "press DownArrow", "press F"); // the pause menu's settings page
         Assert.Equal(music, Fresh.The<Settings_GAME>().SL_Music.GetComponent<Slider>().value);
+        Fresh.Run("click MENU.Back"); // closing it stores what it holds: the same quality and resolution
+        Assert.Equal((2, 3), (FBPP.GetInt("quality_save"), FBPP.GetInt("resol_save")));
         Assert.Empty(Engine.Errors);
     }
 
