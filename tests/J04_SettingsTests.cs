@@ -1,10 +1,14 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
 public class J04_SettingsTests
 {
+    /// <summary>From the start to the main menu's settings panel.</summary>
+    static readonly string[] MenuSettings = { "wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F" };
+
     static float Step(GameObject slider, float from, int presses)
     {
         var s = slider.GetComponent<Slider>();
@@ -15,7 +19,7 @@ public class J04_SettingsTests
     public void PadSettingsAreSavedOnLeavingTheMenuAndRestoredAfterARestart()
     {
         Fresh.Boot();
-        Fresh.Run("wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F");
+        Fresh.Run(MenuSettings);
         var menu = Fresh.The<menuKn>();
         float music = Step(menu.SL_Music, GlobalSet.Music, -2), sound = Step(menu.SL_Sound, GlobalSet.Sound, -1);
         Fresh.Run("press DownArrow", "press DownArrow", "press LeftArrow", "press LeftArrow", "press DownArrow", "press LeftArrow",
@@ -69,8 +73,7 @@ public class J04_SettingsTests
     [Fact]
     public void FullscreenTurnedOffIsKeptAfterARestart()
     {
-        string[] openRow5 = { "wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F",
-            "press DownArrow", "press DownArrow", "press DownArrow", "press DownArrow" };
+        string[] openRow5 = MenuSettings.Concat(new[] { "press DownArrow", "press DownArrow", "press DownArrow", "press DownArrow" }).ToArray();
         string[] leave = { "press Escape", "press DownArrow", "press DownArrow", "press F" };
         Fresh.Boot();
         Fresh.Run(openRow5);
@@ -92,7 +95,7 @@ public class J04_SettingsTests
     public void PadRowsWrapAndSlidersStopAtTheirBounds()
     {
         Fresh.Boot();
-        Fresh.Run("wait 8", "press Space", "wait 2", "press UpArrow", "press UpArrow", "press F");
+        Fresh.Run(MenuSettings);
         var pad = Fresh.The<SettingM_UP>();
         Fresh.Run("press UpArrow");
         Assert.Equal((11f, 11), (pad.Vibor, pad.Strelka.GetComponent<Animator>().GetInteger("Vibor")));

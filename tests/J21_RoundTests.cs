@@ -23,6 +23,12 @@ public class J21_RoundTests
     public static void Prologue(params string[] newGameClicks)
     {
         Fresh.Board(newGameClicks);
+        OpeningDemo();
+    }
+
+    /// <summary>On a new game's board: the opening story read to its damage demo, then the chain played out.</summary>
+    public static void OpeningDemo()
+    {
         for (int i = 0; i < 12 && D.dial != 29; i++) Fresh.Run("press Space", "wait 1");
         Chain();
         Fresh.Run("wait 3");

@@ -67,9 +67,7 @@ public class J27_EndingTests
         // Back to the menu, a new game in the same run keeps round 1 through its opening damage demo.
         Fresh.Run("click END_OPEN.END_but", "state END_exit exit", "wait 8");
         Fresh.ToBoard();
-        for (int i = 0; i < 12 && LocalizedText_dial_new.dial != 29; i++) Fresh.Run("press Space", "wait 1");
-        J21_RoundTests.Chain();
-        Fresh.Run("wait 3");
+        J21_RoundTests.OpeningDemo();
         Assert.Equal(1, GlobalSet.RAUND);
         Assert.Empty(Engine.Errors);
     }
