@@ -12,13 +12,17 @@ public class J30_KeyboardTests
         var usage = Fresh.The<KeyboardUsageExample>();
         var keyboard = usage.UIKeyboard;
         Assert.False(keyboard.activeSelf);
-        Fresh.Run("click Activ", "wait 0.1"); // the player clicks the field
+        Fresh.Run("click Activ"); // the player clicks the field; its keys work from the next click
         Assert.True(keyboard.activeSelf);
         Fresh.Run("click Backspace"); // nothing typed yet: nothing to remove
         Fresh.Run("click A", "click C", "click B", "click Backspace", "click A");
         Fresh.Run("wait 0.1");
-        Assert.Equal("ACA", usage.Activ.text);
+        var shown = new System.IO.StringWriter();
+        Host.Commands.Run("show Activ", shown);
+        Assert.Contains("  Activ: ACA", shown.ToString()); // what the player reads
         Assert.Equal("ACA", Fresh.The<InputFieldGetString>().GetComponent<TMPro.TMP_InputField>().text);
         Assert.Empty(Engine.Errors);
+        var e = Assert.Throws<System.ArgumentException>(() => Fresh.Run("click Foo")); // a name with no object
+        Assert.Equal("no object 'Foo' in scene 1", e.Message);
     }
 }

@@ -67,12 +67,7 @@ namespace UnityEngine
             time += seconds;
             frame++;
             Physics.Step(time);
-            foreach (var b in Behaviours().Where(b => b.isActiveAndEnabled && !b.started).ToList())
-            {
-                if (!b.isActiveAndEnabled || b.started) continue;
-                b.started = true;
-                Send(b, "Start");
-            }
+            StartPending();
             foreach (var b in Behaviours().Where(b => b.started).ToList())
                 if (b.isActiveAndEnabled && !b.gameObject.destroyed) Send(b, "Update");
             foreach (var b in Behaviours().Where(b => b.coroutines.Count > 0).ToList())
@@ -91,6 +86,17 @@ namespace UnityEngine
                 nextScene = null; nextSceneOp = null;
                 Load(scene);
                 op?.Finish();
+            }
+        }
+
+        /// <summary>Start for every behaviour shown since the last frame; the pointer's events come after it, as Unity's event system runs in Update.</summary>
+        public static void StartPending()
+        {
+            foreach (var b in Behaviours().Where(b => b.isActiveAndEnabled && !b.started).ToList())
+            {
+                if (!b.isActiveAndEnabled || b.started) continue;
+                b.started = true;
+                Send(b, "Start");
             }
         }
 
