@@ -45,6 +45,32 @@ public class J05_LanguageTests
         Assert.Empty(Engine.Errors);
     }
 
+    /// <summary>Russian is the list's first entry (index 0); picked on another system it is kept by the menu, the board and the ending.</summary>
+    [Fact]
+    public void RussianPickedOnAnotherSystemIsKeptAfterARestart()
+    {
+        Fresh.Boot();
+        Fresh.Run("wait 8", "press Space", "wait 2", "click menuKn.Settings");
+        var example = Fresh.The<Example>();
+        example.SetLocalizedDP.value = 1; // the list shows its first entry unpicked, so the player goes through another
+        example.SetLocalizedDP.value = 0;
+        Fresh.Run("click menuKn.CloseSetting", "click menuKn.StartGame");
+
+        Fresh.Restart();
+        Fresh.Run("wait 8");
+        Assert.Equal("Russian", LocalizationManager.Language);
+        Assert.True(Fresh.The<Example>().LogoIm.activeSelf);
+        Fresh.ToBoard();
+        Assert.Equal("Russian", LocalizationManager.Language);
+        Assert.True(Fresh.The<Example_GAME>().INTRO_RUS.activeSelf);
+        Fresh.Run("click Example_GAME.SetLocalization English");
+        Loading.loadLevel = 3;
+        Fresh.The<RAUDS>().LoadingScreen.SetActive(true);
+        Fresh.Run("wait 2.1");
+        Assert.Equal("Russian", LocalizationManager.Language);
+        Assert.Empty(Engine.Errors);
+    }
+
     [Fact]
     public void ThaiSystemGetsThaiInLogoMenuAndBoard()
     {

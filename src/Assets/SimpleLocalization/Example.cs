@@ -22,9 +22,9 @@ namespace Assets.SimpleLocalization
 			// The localization data is read before any language is set below.
 			LocalizationManager.Read("Localization");
 
-			// A saved index of 0 (Russian) reads the same as no save, so the system language
-			// decides in that case. The voice choice is restored only when this branch runs.
-			if (FBPP.GetInt ("Language_save", 0) > 0) {
+			// A missing save reads as -1, so the system language decides only in that case. The
+			// voice choice is restored only when this branch runs.
+			if (FBPP.GetInt ("Language_save", -1) >= 0) {
 				// Dropdown indices must follow the order in Setlanguage: 0 Russian, 1 English, 2
 				// German, and so on up to 24 for the last entry.
 				SetLocalizedDP.value = FBPP.GetInt ("Language_save", 0);
@@ -268,7 +268,7 @@ namespace Assets.SimpleLocalization
 			// and these names. Reordering any one of them shifts the others.
 			if (SetLocalizedDP.value == 0)
 			{
-					// Index 0 is also the value Awake treats as no saved choice.
+					// Index 0 is Russian.
 					LocalizationManager.Language = "Russian";
 					LogoIm.SetActive(true);
 					LogoImEn.SetActive(false);
