@@ -11,10 +11,9 @@ namespace Assets.SimpleLocalization
 		{
 			LocalizationManager.Read ("Localization");
 			
-			// Only values above 0 count as a saved choice. Because Setlanguage maps 0 to Russian,
-			// a saved Russian choice looks the same as no choice here and falls back to the system
-			// language.
-			if (FBPP.GetInt ("Language_save",0) > 0)
+			// A missing Language_save reads as -1 here, so any saved index, including 0 for Russian,
+			// counts as a saved choice. Otherwise the system language is used.
+			if (FBPP.GetInt ("Language_save",-1) >= 0)
 			{
 				Setlanguage ();
 			}
