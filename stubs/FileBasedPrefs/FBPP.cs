@@ -36,6 +36,7 @@ public static class FBPP
     public static int GetInt(string key, int defaultValue = 0) => store.Ints.TryGetValue(key, out var v) ? v : defaultValue;
     public static float GetFloat(string key, float defaultValue = 0) => store.Floats.TryGetValue(key, out var v) ? v : defaultValue;
     public static string GetString(string key, string defaultValue = "") => store.Strings.TryGetValue(key, out var v) ? v : defaultValue;
+    public static bool HasKey(string key) => store.Ints.ContainsKey(key) || store.Floats.ContainsKey(key) || store.Strings.ContainsKey(key);
 
     public static void SetInt(string key, int value) { store.Ints[key] = value; AutoSave(); }
     public static void SetFloat(string key, float value) { store.Floats[key] = value; AutoSave(); }

@@ -35,9 +35,9 @@ namespace Assets.SimpleLocalization
 			// The file is read first because every branch below assigns a Language.
 			LocalizationManager.Read("Localization");
 
-			// Only a stored value above 0 counts as a saved choice. A stored 0, which is the
-			// Russian index, takes the system-language path just as a first start does.
-			if (FBPP.GetInt("Language_save") > 0) //Если были выбраны языки в выпадающем списке
+			// Any stored value counts as a saved choice, including 0, which is the Russian index.
+			// Only a first start, with nothing stored, takes the system-language path.
+			if (FBPP.HasKey("Language_save")) //Если были выбраны языки в выпадающем списке
 			{
 				// Setlanguage reads its index from the dropdown, so the dropdown must hold the
 				// saved value before the call.
@@ -260,7 +260,7 @@ namespace Assets.SimpleLocalization
 						break;
 				}
 			}
-			// Reached only when no saved choice above 0 exists, after the switch has set
+			// Reached only when no saved choice exists, after the switch has set
 			// ChangeVois.
 			Settings_GAME.SetlanguageVois();
 
