@@ -41,6 +41,7 @@ namespace Assets.SimpleLocalization
 		public void OnDisable()
 		{
 			// The text stays empty while disabled; OnEnable fills it again.
+			LocalizationManager.LocalizationChanged -= Localize;
 			GetComponent<Text>().text = "";
 		}
 		/// <summary>
