@@ -37,6 +37,7 @@ namespace Assets.SimpleLocalization
 		/// </summary>
 		public void OnDisable()
 		{
+			LocalizationManager.LocalizationChanged -= Localize;
 			GetComponent<Text>().text = "";
 		}
 		/// <summary>
