@@ -38,6 +38,7 @@ namespace Assets.SimpleLocalization
 		/// </summary>
 		public void OnDisable()
 		{
+			LocalizationManager.LocalizationChanged -= Localize;
 			GetComponent<Text>().text = "";
 		}
 		/// <summary>
