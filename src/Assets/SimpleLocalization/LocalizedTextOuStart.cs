@@ -37,6 +37,11 @@ namespace Assets.SimpleLocalization
             LocalizationManager.LocalizationChanged += Localize;
         }
 
+        private void OnDisable()
+        {
+            LocalizationManager.LocalizationChanged -= Localize;
+        }
+
         public void OnDestroy()
         {
             LocalizationManager.LocalizationChanged -= Localize;
@@ -44,7 +49,13 @@ namespace Assets.SimpleLocalization
 
         private void Localize()
         {
-            // The handle lets Space stop typing; only the last started run is kept.
+            // The handle lets Space stop typing; a language change stops the earlier run and
+            // clears the label first.
+            if (typing != null)
+            {
+                StopCoroutine(typing);
+            }
+            GetComponent<Text>().text = "";
             typing = StartCoroutine(TextCoroutine());
         }
 
