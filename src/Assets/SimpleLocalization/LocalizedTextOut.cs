@@ -35,9 +35,13 @@ namespace Assets.SimpleLocalization
             // Cleared on each enable because typing appends rather than replaces.
             GetComponent<Text>().text = "";
             Localize();
-            // OnEnable can run many times but unsubscribing happens only in OnDestroy, so each
-            // re-enable adds another handler.
+            // OnEnable can run many times; OnDisable unsubscribes so only one handler is active.
             LocalizationManager.LocalizationChanged += Localize;
+        }
+
+        public void OnDisable()
+        {
+            LocalizationManager.LocalizationChanged -= Localize;
         }
 
         public void OnDestroy()
@@ -48,7 +52,12 @@ namespace Assets.SimpleLocalization
         private void Localize()
         {
             // The handle is kept so Space can stop this line's typing; a language change
-            // overwrites it without stopping the earlier run.
+            // stops the earlier run and clears the label first.
+            if (typing != null)
+            {
+                StopCoroutine(typing);
+            }
+            GetComponent<Text>().text = "";
             typing = StartCoroutine(TextCoroutine());
         }
 
