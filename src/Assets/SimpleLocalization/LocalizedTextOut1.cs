@@ -17,14 +17,21 @@ namespace Assets.SimpleLocalization
         public string LocalizationKey;
 
         private string textout;
+
+        private Coroutine typing;
         
         public void OnEnable()
         {
             // Reset on enable so re-showing the object types the line from the start.
             GetComponent<Text>().text = "";
             Localize();
-            // Each enable adds a handler while only OnDestroy removes one.
+            // Each enable adds a handler and OnDisable removes it.
             LocalizationManager.LocalizationChanged += Localize;
+        }
+
+        public void OnDisable()
+        {
+            LocalizationManager.LocalizationChanged -= Localize;
         }
 
         public void OnDestroy()
@@ -34,8 +41,10 @@ namespace Assets.SimpleLocalization
 
         private void Localize()
         {
-            // Not tracked, so nothing stops it; a language change mid-line appends a second copy.
-            StartCoroutine(TextCoroutine());
+            // Tracked, so a language change stops the running line and types the new one from the start.
+            if (typing != null) StopCoroutine(typing);
+            GetComponent<Text>().text = "";
+            typing = StartCoroutine(TextCoroutine());
         }
 
         IEnumerator TextCoroutine()
