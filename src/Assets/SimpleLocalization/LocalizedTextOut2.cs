@@ -34,8 +34,9 @@ namespace Assets.SimpleLocalization
 
         private void Localize()
         {
-            // The label is not cleared here, so after a language change the new text follows the
-            // old.
+            // The label is cleared here, so after a language change only the new text is typed.
+            StopAllCoroutines();
+            GetComponent<Text>().text = "";
             StartCoroutine(TextCoroutine());
         }
 
