@@ -30,10 +30,12 @@ public class J25_MusicTests
 
         Fresh.Run("wait 2.5");
         Assert.False(source.isPlaying);
-        Fresh.Run("wait 6");
+        Fresh.Run("wait 5");
         Assert.InRange(Music_val.Vibor_audio, 2, 3); // tracks 2..3 are those unlocked, bar track 1
         Assert.Same(music.PlayList[(int)Music_val.Vibor_audio - 1], source.clip);
         Assert.True(source.isPlaying);
+        Fresh.Run("wait 2.5");
+        Assert.False(source.isPlaying); // played once through: one fade at a track's end, not one a frame
         Assert.Empty(Engine.Errors);
     }
 

@@ -586,6 +586,8 @@ namespace Assets.SimpleLocalization
 					}
 				}
 				
+				Chenge = false;
+				
 				StopCoroutine (Music_dawn());
 			}
 		}
@@ -661,7 +663,7 @@ namespace Assets.SimpleLocalization
 			
 			// When a clip ends by itself and the player has not paused or stopped, the next track
 			// starts.
-			if (END == false && GetComponent<AudioSource> ().isPlaying == false)
+			if (END == false && Chenge == false && GetComponent<AudioSource> ().isPlaying == false)
 			{
 				Next_music ();
 			}
