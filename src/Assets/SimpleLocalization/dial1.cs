@@ -25,6 +25,8 @@ namespace Assets.SimpleLocalization
 
 		private void Localize()
 		{
+			StopAllCoroutines ();
+			GetComponent<Text> ().text = "";
 			StartCoroutine (TextCoroutine());
 		}
 
