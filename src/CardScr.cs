@@ -19,17 +19,21 @@ public class CardScr : MonoBehaviour, IDragHandler, IBeginDragHandler, IEndDragH
     public void OnBeginDrag(PointerEventData eventData) //Метод, который вызывается когда игрок начал тянуть предмет
     {
         //Расстояние между центром объекта и позицией в которой игрок схватил его
-        offset = this.transform.position - MainCamera.ScreenToWorldPoint(eventData.position); 
+        Vector3 screenPos = eventData.position;
+        screenPos.z = MainCamera.WorldToScreenPoint(this.transform.position).z;
+        offset = this.transform.position - MainCamera.ScreenToWorldPoint(screenPos); 
     }
 
     public void OnDrag(PointerEventData eventData) //Метод, срабатывающий каждый кадр при перетаскивании
     {
         //Позиция мыши, узнаем ее и переводим в мировые координаты, чтобы передвинуть объект
-        Vector3 pos = MainCamera.ScreenToWorldPoint(eventData.position); 
+        Vector3 screenPos = eventData.position;
+        screenPos.z = MainCamera.WorldToScreenPoint(this.transform.position).z;
+        Vector3 pos = MainCamera.ScreenToWorldPoint(screenPos); 
 
-        // The pointer position has zero depth. ScreenToWorldPoint therefore returns a point on the
-        // camera's near side, which is the camera position for a perspective camera.
-        this.transform.position = pos; //Передвигаем объект к этой позиции
+        // The pointer position is given the object's depth from the camera, so ScreenToWorldPoint
+        // returns a point in the object's plane for both perspective and orthographic cameras.
+        this.transform.position = pos + offset; //Передвигаем объект к этой позиции
     }
 
     public void OnEndDrag(PointerEventData eventData) //Вызывается, когда мы перестали тянуть предмет

@@ -13,9 +13,10 @@ public class J31_CardWidgetTests
         int before = Card.CardManager.AllCards.Count; // a static list: it keeps what earlier loads added
         Fresh.Board();
         var drag = Fresh.The<CardScr>();
+        drag.transform.position = new Vector3(10, 20, 5);
         drag.OnBeginDrag(new PointerEventData { position = new Vector2(3, 4) });
         drag.OnDrag(new PointerEventData { position = new Vector2(120, 80) });
-        Assert.Equal(new Vector3(120, 80, 0), drag.transform.position);
+        Assert.Equal(new Vector3(10 + 120 - 3, 20 + 80 - 4, 5), drag.transform.position); // the point held stays under the pointer
         var pinned = Fresh.The<CardScrr>();
         pinned.transform.position = new Vector3(0, 0, 7);
         pinned.OnDrag(new PointerEventData { position = new Vector2(5, 6) });

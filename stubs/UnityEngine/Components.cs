@@ -63,6 +63,7 @@ namespace UnityEngine
 
         /// <summary>A camera whose world units are screen pixels.</summary>
         public Vector3 ScreenToWorldPoint(Vector3 position) => position;
+        public Vector3 WorldToScreenPoint(Vector3 position) => position;
     }
 
     public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
