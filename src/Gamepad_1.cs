@@ -194,9 +194,13 @@ public class Gamepad_1 : MonoBehaviour
 			this.BUT3.GetComponent<Button>().onClick.Invoke();
 			return;
 		}
-		// For button 4, only onClick runs and no "En" flags are written.
 		if (this.Vibor == 4f)
 		{
+			this.BUT1.GetComponent<Animator>().SetBool("En", false);
+			this.BUT2.GetComponent<Animator>().SetBool("En", false);
+			this.BUT3.GetComponent<Animator>().SetBool("En", false);
+			this.BUT4.GetComponent<Animator>().SetBool("En", true);
+			this.BUT5.GetComponent<Animator>().SetBool("En", false);
 			this.BUT4.GetComponent<Button>().onClick.Invoke();
 			return;
 		}
