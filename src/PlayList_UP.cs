@@ -707,6 +707,11 @@ public class Playlist_UP : MonoBehaviour
 
             vibor16.GetComponent<Animator>().SetTrigger("Highlighted");
             vibor17.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor16.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 16)
@@ -733,6 +738,11 @@ public class Playlist_UP : MonoBehaviour
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
             // Row 17 gets "Normal" both in the step from 17 to 16 and again here.
             vibor17.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor15.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 15)
@@ -755,6 +765,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Selected");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor14.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 14)
@@ -777,6 +792,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor13.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 13)
@@ -799,6 +819,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor12.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 12)
@@ -821,6 +846,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor11.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 11)
@@ -843,6 +873,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor10.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 10)
@@ -865,6 +900,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor9.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 9)
@@ -887,6 +927,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor8.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 8)
@@ -909,6 +954,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor7.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 7)
@@ -931,6 +981,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor6.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 6)
@@ -953,6 +1008,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor5.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 5)
@@ -975,6 +1035,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor4.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 4)
@@ -997,6 +1062,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor3.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 3)
@@ -1019,6 +1089,11 @@ public class Playlist_UP : MonoBehaviour
             vibor14.GetComponent<Animator>().SetTrigger("Normal");
             vibor15.GetComponent<Animator>().SetTrigger("Normal");
             vibor16.GetComponent<Animator>().SetTrigger("Normal");
+
+            if (vibor2.activeSelf == false)
+            {
+                UP();
+            }
         }
 
         else if (Vibor == 2)
