@@ -62,7 +62,7 @@ public class SILA_DICE : MonoBehaviour
         }
         // Only a full charge of 100 throws from here. An earlier press has already thrown through
         // Brosok_Enable.
-        if (bros_slider == 100)
+        if (bros_slider == 100 && brosok_yes == false)
         {
             Zap1.GetComponent<AudioSource>().Stop();
             Brosok_Enable();

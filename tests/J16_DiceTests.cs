@@ -56,6 +56,20 @@ public class J16_DiceTests
         Assert.Empty(Engine.Errors);
     }
 
+    /// <summary>A press one step short of the full charge throws once; the charge reaching full after it throws no more.</summary>
+    [Fact]
+    public void APressJustBeforeFullChargeThrowsOnce()
+    {
+        OpeningOver();
+        int throws = GlobalSet.BROSOK_ING;
+        Fresh.Run("click Camera_trigger.Active_Dvij", "press LeftShift");
+        while (SILA_DICE.bros_slider < 99) Fresh.Run("wait 0.01");
+        Fresh.Run("press LeftShift", "wait 0.5");
+        Assert.Equal(100, SILA_DICE.bros_slider);
+        Assert.Equal(throws - 1, GlobalSet.BROSOK_ING);
+        Assert.Empty(Engine.Errors);
+    }
+
     [Fact]
     public void DiceStillRollingAfterTenSecondsAreThrownAgainForFree()
     {
