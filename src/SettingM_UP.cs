@@ -53,10 +53,7 @@ public class SettingM_UP : MonoBehaviour
 		{
 			this.Selected_void();
 		};
-		this.InputActions.UI.Menu.performed += delegate(InputAction.CallbackContext context)
-		{
-			this.Back();
-		};
+		this.InputActions.UI.Menu.performed += this.OnMenuBack;
 	}
 	/// <summary>
 	/// Each time the screen opens, the selection resets to entry 1, even if it was left elsewhere.
@@ -366,10 +363,9 @@ public class SettingM_UP : MonoBehaviour
 	{
 		if (this.Vibor == 2f)
 		{
-			this.InputActions.UI.Menu.performed += delegate(InputAction.CallbackContext context)
-			{
-				this.Uprav_exti();
-			};
+			this.InputActions.UI.Menu.performed -= this.OnMenuBack;
+			this.InputActions.UI.Menu.performed -= this.OnMenuUprav;
+			this.InputActions.UI.Menu.performed += this.OnMenuUprav;
 			this.vibor2.GetComponent<Button>().onClick.Invoke();
 			return;
 		}
@@ -403,10 +399,17 @@ public class SettingM_UP : MonoBehaviour
 	}
 	public void Uprav_exti()
 	{
-		this.InputActions.UI.Menu.performed += delegate(InputAction.CallbackContext context)
-		{
-			this.Back();
-		};
+		this.InputActions.UI.Menu.performed -= this.OnMenuUprav;
+		this.InputActions.UI.Menu.performed -= this.OnMenuBack;
+		this.InputActions.UI.Menu.performed += this.OnMenuBack;
 		this.MenuKn.Open_up();
+	}
+	private void OnMenuBack(InputAction.CallbackContext context)
+	{
+		this.Back();
+	}
+	private void OnMenuUprav(InputAction.CallbackContext context)
+	{
+		this.Uprav_exti();
 	}
 }
