@@ -33,7 +33,17 @@ public class Setting_UP : MonoBehaviour
         InputActions.UI.Right.performed += context => Right();
         InputActions.UI.Left.performed += context => Left();
         InputActions.UI.Card1.performed += context => Selected_void();
-        InputActions.UI.Menu.performed += context => Back();
+        InputActions.UI.Menu.performed += OnMenuBack;
+    }
+
+    private void OnMenuBack(InputAction.CallbackContext context)
+    {
+        Back();
+    }
+
+    private void OnMenuUprav(InputAction.CallbackContext context)
+    {
+        Uprav_exti();
     }
 
     /// <summary>
@@ -325,10 +335,10 @@ public class Setting_UP : MonoBehaviour
         Select.GetComponent<AudioSource>().Play();
         if (Vibor == 2)
         {
-            // Adds a new Uprav_exti handler to Menu on every press here. Handlers added with a
-            // lambda are never removed, so each press stacks one more call onto later Menu
-            // presses.
-            InputActions.UI.Menu.performed += context => Uprav_exti();
+            // While the controls are open, Menu runs only Uprav_exti, which hands Menu back to Back.
+            InputActions.UI.Menu.performed -= OnMenuBack;
+            InputActions.UI.Menu.performed -= OnMenuUprav;
+            InputActions.UI.Menu.performed += OnMenuUprav;
             vibor2.GetComponent<Button>().onClick.Invoke();
         }
         else if (Vibor == 5)
@@ -362,12 +372,14 @@ public class Setting_UP : MonoBehaviour
     }
 
     /// <summary>
-    /// Subscribes Back to Menu again before calling MENU.Exit_Uprav, so one Menu press afterwards
-    /// runs every handler subscribed so far.
+    /// Removes the Uprav_exti handler from Menu and keeps a single Back handler before calling
+    /// MENU.Exit_Uprav.
     /// </summary>
     public void Uprav_exti()
     {
-        InputActions.UI.Menu.performed += context => Back();
+        InputActions.UI.Menu.performed -= OnMenuUprav;
+        InputActions.UI.Menu.performed -= OnMenuBack;
+        InputActions.UI.Menu.performed += OnMenuBack;
         MENU.Exit_Uprav();
     }
 }
