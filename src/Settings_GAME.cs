@@ -63,13 +63,12 @@ public class Settings_GAME : MonoBehaviour
     {
         quality = FBPP.GetInt("quality_save");
         resolutionDropdown.value = FBPP.GetInt("resol_save");
-        // A stored 0 is treated as no saved value, so muting to exactly 0 is not restored on the
-        // next launch.
-        if (FBPP.GetFloat("Music_save") > 0)
+        // A missing key keeps the current volume; a stored 0 restores mute.
+        if (FBPP.HasKey("Music_save"))
         {
             GlobalSet.Music = FBPP.GetFloat("Music_save");
         }
-        if (FBPP.GetFloat("Sound_save") > 0)
+        if (FBPP.HasKey("Sound_save"))
         {
             GlobalSet.Sound = FBPP.GetFloat("Sound_save");
         }
