@@ -18,10 +18,15 @@ public class Text_Out : MonoBehaviour
     void OnEnable()
     {
         // The full string is captured before the text is cleared. If the object is disabled before
-        // typing finishes, the next enable captures only the partial text.
+        // typing finishes, the full text is restored so the next enable captures it whole.
         text = GetComponent<Text>().text;  
         GetComponent<Text>().text = ""; 
         StartCoroutine(TextCoroutine());
+    }
+
+    void OnDisable()
+    {
+        GetComponent<Text>().text = text;
     }
 
     IEnumerator TextCoroutine()  
