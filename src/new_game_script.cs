@@ -118,6 +118,7 @@ public class new_game_script : MonoBehaviour
 	public void BackMenu()
 	{
 		GlavMenu.SetActive(true);
+		complexity.SetActive(false);
 		NewGame.SetActive(false);
 		BG.SetActive(true);
 		Keyboard1.SetActive(false);
