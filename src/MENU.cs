@@ -162,12 +162,12 @@ public class MENU : MonoBehaviour
         InputActions.UI.Menu.performed += context => Open_menu();
 
         //Блок звуки
-        if (FBPP.GetFloat("Music_save", 0) > 0)
+        if (FBPP.HasKey("Music_save"))
         {
             GlobalSet.Music = FBPP.GetFloat("Music_save", 0); 
         }
 
-        if (FBPP.GetFloat("Sound_save", 0) > 0)
+        if (FBPP.HasKey("Sound_save"))
         {
             GlobalSet.Sound = FBPP.GetFloat("Sound_save", 0);           
         }

@@ -178,17 +178,16 @@ public class menuKn : MonoBehaviour {
     }
 
     /// <summary>
-    /// A stored zero is treated the same as no value, so a volume saved as exactly 0 comes back as
-    /// the default.
+    /// A volume saved as exactly 0 comes back muted; with nothing saved the default stays.
     /// </summary>
     public void Load_Setting () {
         quality = FBPP.GetInt ("quality_save", 0);
         resolutionDropdown.value = FBPP.GetInt ("resol_save", 0);
-        if (FBPP.GetFloat ("Music_save", 0) > 0) {
+        if (FBPP.HasKey ("Music_save")) {
             GlobalSet.Music = FBPP.GetFloat ("Music_save", 0);
         }
 
-        if (FBPP.GetFloat ("Sound_save", 0) > 0) {
+        if (FBPP.HasKey ("Sound_save")) {
             GlobalSet.Sound = FBPP.GetFloat ("Sound_save", 0);
         }
 

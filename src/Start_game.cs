@@ -30,13 +30,12 @@ public class Start_game : MonoBehaviour
 			ScrambleSaveData = true,
 			EncryptionSecret = "ENCRYPTION_SECRET_PLACEHOLDER"
 		});
-		// Only a positive saved value replaces the GlobalSet default. A stored 0, or a missing key
-		// read as the fallback 0, leaves the default in place.
-		if (FBPP.GetFloat("Music_save", 0f) > 0f)
+		// A saved value, 0 too, replaces the GlobalSet default; a missing key leaves the default.
+		if (FBPP.HasKey("Music_save"))
 		{
 			GlobalSet.Music = FBPP.GetFloat("Music_save", 0f);
 		}
-		if (FBPP.GetFloat("Sound_save", 0f) > 0f)
+		if (FBPP.HasKey("Sound_save"))
 		{
 			GlobalSet.Sound = FBPP.GetFloat("Sound_save", 0f);
 		}

@@ -21,8 +21,9 @@ public class J04_SettingsTests
         Fresh.Boot();
         Fresh.Run(MenuSettings);
         var menu = Fresh.The<menuKn>();
-        float music = Step(menu.SL_Music, GlobalSet.Music, -2), sound = Step(menu.SL_Sound, GlobalSet.Sound, -1);
-        Fresh.Run("press DownArrow", "press DownArrow", "press LeftArrow", "press LeftArrow", "press DownArrow", "press LeftArrow",
+        float music = Step(menu.SL_Music, GlobalSet.Music, -5), sound = Step(menu.SL_Sound, GlobalSet.Sound, -1);
+        Assert.Equal(0, music); // muted, and a start keeps it muted
+        Fresh.Run("press DownArrow", "press DownArrow", "press LeftArrow", "press LeftArrow", "press LeftArrow", "press LeftArrow", "press LeftArrow", "press DownArrow", "press LeftArrow",
             "press DownArrow", "press F", "press DownArrow", "press RightArrow", "press RightArrow",
             "press DownArrow", "press RightArrow", "press RightArrow", "press RightArrow", "press Escape");
         Assert.False(menu.settings.activeSelf);
