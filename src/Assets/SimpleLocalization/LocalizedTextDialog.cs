@@ -38,7 +38,8 @@ namespace Assets.SimpleLocalization
 
             LocalizationKey = "SinglePlay.Educ.Cap1";
 
-            // Each language change starts another coroutine without stopping the last one.
+            // Each language change stops the last run before typing the line again.
+            StopAllCoroutines();
             StartCoroutine(TextCoroutine());
 
             // GetKeyDown is only true during the frame the key went down, and this runs only on
