@@ -547,9 +547,9 @@ public class DICE : MonoBehaviour
       DiceNumberTextScript.diceNumber1 = 0;
       // These int Random.Range calls give whole numbers from 0 to 999 that are stored as floats. A
       // torque impulse of up to 999 on each axis makes the spin different on every throw.
-      float number1 = Random.Range(0, 1000);
-      float number22 = Random.Range(0, 1000);
-      float number44 = Random.Range(0, 1000);
+      float torque1x = Random.Range(0, 1000);
+      float torque1y = Random.Range(0, 1000);
+      float torque1z = Random.Range(0, 1000);
       float rotation1x = Random.Range(0, 1000);
       float rotation1y = Random.Range(0, 1000);
       float rotation1z = Random.Range(0, 1000);
@@ -563,55 +563,55 @@ public class DICE : MonoBehaviour
       // The impulse uses only x and y. Its size and direction come entirely from the static
       // rbNForx and rbNFory fields.
       rb1.AddForce(rb1Forx, rb1Fory, 0, ForceMode.Impulse);
-      rb1.AddTorque(number1, number22, number44, ForceMode.Impulse);
+      rb1.AddTorque(torque1x, torque1y, torque1z, ForceMode.Impulse);
 
       DiceNumberTextScript.diceNumber2 = 0;
-      float number222 = Random.Range(0, 1000);
-      float number224 = Random.Range(0, 1000);
-      float number226 = Random.Range(0, 1000);
+      float torque2x = Random.Range(0, 1000);
+      float torque2y = Random.Range(0, 1000);
+      float torque2z = Random.Range(0, 1000);
       float rotation2x = Random.Range(0, 1000);
       float rotation2y = Random.Range(0, 1000);
       float rotation2z = Random.Range(0, 1000);
       rb2.transform.localPosition = new Vector3(rb2Lposx, 13f, rb2Lposz);
       rb2.transform.rotation = new Quaternion(rotation2x, rotation2y, rotation2z, 0);
       rb2.AddForce(rb2Forx, rb2Fory, 0, ForceMode.Impulse);
-      rb2.AddTorque(number222, number224, number226, ForceMode.Impulse);
+      rb2.AddTorque(torque2x, torque2y, torque2z, ForceMode.Impulse);
 
       DiceNumberTextScript.diceNumber3 = 0;
-      float number333 = Random.Range(0, 1000);
-      float number334 = Random.Range(0, 1000);
-      float number335 = Random.Range(0, 1000);
+      float torque3x = Random.Range(0, 1000);
+      float torque3y = Random.Range(0, 1000);
+      float torque3z = Random.Range(0, 1000);
       float rotation3x = Random.Range(0, 1000);
       float rotation3y = Random.Range(0, 1000);
       float rotation3z = Random.Range(0, 1000);
       rb3.transform.localPosition = new Vector3(rb3Lposx, 13f, rb3Lposz);
       rb3.transform.rotation = new Quaternion(rotation3x, rotation3y, rotation3z, 0);
       rb3.AddForce(rb3Forx, rb3Fory, 0, ForceMode.Impulse);
-      rb3.AddTorque(number333, number334, number335, ForceMode.Impulse);
+      rb3.AddTorque(torque3x, torque3y, torque3z, ForceMode.Impulse);
 
       DiceNumberTextScript.diceNumber4 = 0;
-      float number4444 = Random.Range(0, 1000);
-      float number4445 = Random.Range(0, 1000);
-      float number4446 = Random.Range(0, 1000);
+      float torque4x = Random.Range(0, 1000);
+      float torque4y = Random.Range(0, 1000);
+      float torque4z = Random.Range(0, 1000);
       float rotation4x = Random.Range(0, 1000);
       float rotation4y = Random.Range(0, 1000);
       float rotation4z = Random.Range(0, 1000);
       rb4.transform.localPosition = new Vector3(rb4Lposx, 13f, rb4Lposz);
       rb4.transform.rotation = new Quaternion(rotation4x, rotation4y, rotation4z, 0);
       rb4.AddForce(rb4Forx, rb4Fory, 0, ForceMode.Impulse);
-      rb4.AddTorque(number4444, number4445, number4446, ForceMode.Impulse);
+      rb4.AddTorque(torque4x, torque4y, torque4z, ForceMode.Impulse);
 
       DiceNumberTextScript.diceNumber5 = 0;
-      float number55 = Random.Range(0, 1000);
-      float number555 = Random.Range(0, 1000);
-      float number5555 = Random.Range(0, 1000);
+      float torque5x = Random.Range(0, 1000);
+      float torque5y = Random.Range(0, 1000);
+      float torque5z = Random.Range(0, 1000);
       float rotation5x = Random.Range(0, 1000);
       float rotation5y = Random.Range(0, 1000);
       float rotation5z = Random.Range(0, 1000);
       rb5.transform.localPosition = new Vector3(rb5Lposx, 13f, rb5Lposz);
       rb5.transform.rotation = new Quaternion(rotation5x, rotation5y, rotation5z, 0);
       rb5.AddForce(rb5Forx, rb5Fory, 0, ForceMode.Impulse);
-      rb5.AddTorque(number55, number555, number5555, ForceMode.Impulse);
+      rb5.AddTorque(torque5x, torque5y, torque5z, ForceMode.Impulse);
       //Сброс
       raz1.GetComponent<Image>().color = new Color32(255, 255, 255, 255);
       dira1.GetComponent<Image>().color = new Color32(255, 255, 255, 255);
