@@ -20,7 +20,7 @@ public class Card_Vibros : MonoBehaviour
     {
         float randomTorqueX = Random.Range(0, 1000);
         float randomTorqueY = Random.Range(0, 1000);
-        float z = Random.Range(0, 1000);
+        float randomTorqueZ = Random.Range(0, 1000);
         karta.transform.localScale = new Vector3(0.1f, 0.1f, 0.1f);
         rb.constraints = RigidbodyConstraints.None;
         rb.transform.localPosition = new Vector3(-1566f, -1120f, -505f);
@@ -28,7 +28,7 @@ public class Card_Vibros : MonoBehaviour
         rb.AddForce(30, -100, 50, ForceMode.Impulse); //воздушная ка    
         rb.AddTorque(randomTorqueX,
             randomTorqueY,
-            z,
+            randomTorqueZ,
             ForceMode.Impulse);//мешать карточке подлетать
 
         // Defolt_card clears epic again when the animator state exits.

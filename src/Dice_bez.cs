@@ -47,18 +47,18 @@ public class Dice_bez : MonoBehaviour
         DICE6.SetActive(true);
         // Random.Range with int arguments returns 0 to 999, so each torque axis and rotation
         // component is a whole number in that range.
-        float i1 = Random.Range(0, 1000);
-        float i2 = Random.Range(0, 1000);
-        float i3 = Random.Range(0, 1000);
-        float rw = Random.Range(0, 1000);
-        float rx = Random.Range(0, 1000);
-        float ry = Random.Range(0, 1000);
+        float torque6x = Random.Range(0, 1000);
+        float torque6y = Random.Range(0, 1000);
+        float torque6z = Random.Range(0, 1000);
+        float rotation6x = Random.Range(0, 1000);
+        float rotation6y = Random.Range(0, 1000);
+        float rotation6z = Random.Range(0, 1000);
         // Quaternion components are not normalized here, so the starting orientation depends on
         // how the transform treats the raw values.
-        rb6.transform.rotation = new Quaternion(rw, rx, ry, 0);
+        rb6.transform.rotation = new Quaternion(rotation6x, rotation6y, rotation6z, 0);
         rb6.transform.localPosition = new Vector3(-100f, -35, 900);
         rb6.AddForce(75, -50, 0, ForceMode.Impulse);
-        rb6.AddTorque(i1, i2, i3, ForceMode.Impulse);
+        rb6.AddTorque(torque6x, torque6y, torque6z, ForceMode.Impulse);
         StartCoroutine(test_bag());
     }
     /// <summary>

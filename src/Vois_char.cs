@@ -13,17 +13,17 @@ public class Vois_char : MonoBehaviour
     {
         // The int overload of Range excludes the maximum, so the result is 1, 2 or 3 and every
         // branch below can be reached.
-        float VVV = UnityEngine.Random.Range(1,4);
+        float clipIndex = UnityEngine.Random.Range(1,4);
 
-        if(VVV == 1)
+        if(clipIndex == 1)
         {
             GetComponent<AudioSource>().clip = Vois1;
         }   else
-        if(VVV == 2)
+        if(clipIndex == 2)
         {
             GetComponent<AudioSource>().clip = Vois2;
         }   else
-        if(VVV == 3)
+        if(clipIndex == 3)
         {
             GetComponent<AudioSource>().clip = Vois3;
         }
