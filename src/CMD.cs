@@ -7,7 +7,7 @@ public class CMD : MonoBehaviour
     void Start()
     {
         // Reads the operating-system account name once, at start. NAME_CMD2 is not set here.
-        NAME_CMD = System.Environment.UserName.ToString();
+        NAME_CMD = System.Environment.UserName;
 
 
     }

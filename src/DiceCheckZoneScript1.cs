@@ -87,7 +87,7 @@ public class DiceCheckZoneScript1 : MonoBehaviour
                 GET_PUS.SetActive(true);
                 // Only the empty face also sets "PUS" on the die's own animator. DICE_out_cor
                 // clears it before the die is hidden.
-                Dice.gameObject.GetComponent<Animator>().SetBool("PUS", true);
+                Dice.GetComponent<Animator>().SetBool("PUS", true);
 				GET1act = true;
 				GET1result = 6;
 				activDV1 = true;
@@ -163,7 +163,7 @@ public class DiceCheckZoneScript1 : MonoBehaviour
     {
         yield return new WaitForSeconds(2f);
         // The "PUS" flag is cleared while the die is still active, before SetActive(false) below.
-        Dice.gameObject.GetComponent<Animator>().SetBool("PUS", false);
+        Dice.GetComponent<Animator>().SetBool("PUS", false);
         Dice.SetActive(false);
         DICE.dice1activ = false;
         // Dis puts GET1result back to 0, which means no result pending, and clears GET1act.

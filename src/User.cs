@@ -8,6 +8,6 @@ public class User : MonoBehaviour
 {
     public void OnEnable()
     {
-        GetComponent<Text>().text = System.Environment.UserName.ToString();
+        GetComponent<Text>().text = System.Environment.UserName;
     }
 }

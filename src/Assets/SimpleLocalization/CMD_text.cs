@@ -34,7 +34,7 @@ namespace Assets.SimpleLocalization
 			LocalizationManager.LocalizationChanged += Localize;
 			
 			textout = LocalizationManager.Localize(LocalizationKey);
-			NAME_CMD = Environment.UserName.ToString ();
+			NAME_CMD = Environment.UserName;
 			// For example, key text "C:\" and user "bob" give "C:\bob>" and "C:\bob>_".
 			OVER_text = textout = textout + (NAME_CMD += ">");
 			OVER_text2 = textout = textout + ("_");
