@@ -378,11 +378,8 @@ public class TACTIKA : MonoBehaviour
     /// </summary>
     public void Insert_def(ref float[] array)
     {
-        // Создаем новый пустой массив
-        float[] newArray = new float[0];
-
         // Присваиваем исходному массиву пустой массив
-        array = newArray;
+        array = new float[0];
 
         Random_vibor();
     }
@@ -394,11 +391,8 @@ public class TACTIKA : MonoBehaviour
     {
         SBROS_TACK = false;
 
-        // Создаем новый пустой массив
-        float[] newArray = new float[0];
-
         // Присваиваем исходному массиву пустой массив
-        array = newArray;
+        array = new float[0];
     }
 
     

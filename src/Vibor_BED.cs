@@ -268,8 +268,7 @@ public class Vibor_BED : MonoBehaviour
     /// </summary>
     public void Insert_def(ref float[] array)
     {
-        float[] arrayNew = new float[0];
-        array = arrayNew;
+        array = new float[0];
         Random_vibor();
     }
 
@@ -280,8 +279,7 @@ public class Vibor_BED : MonoBehaviour
     public void Insert_def2(ref float[] array)
     {
         SBROS = false;
-        float[] arrayNew = new float[0];
-        array = arrayNew;
+        array = new float[0];
     }
 
 

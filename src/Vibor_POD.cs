@@ -330,9 +330,7 @@ public partial class Vibor_POD : MonoBehaviour
     /// </summary>
     public void Insert_def(ref float[] array)
     {
-        float[] copy = new float[0];
-
-        array = copy;
+        array = new float[0];
 
         Random_vibor();
     }
@@ -345,9 +343,7 @@ public partial class Vibor_POD : MonoBehaviour
     {
         SBROS2 = false;
 
-        float[] copy = new float[0];
-
-        array = copy;
+        array = new float[0];
     }
 
 
