@@ -522,14 +522,14 @@ namespace Assets.SimpleLocalization
             // Space is blocked while support cards are dealt. The coroutine deals them after 1 s.
             Spase = false;
             KOLODA_POD.SetActive(true);
-            StartCoroutine(Roloda_pod_ie());
+            StartCoroutine(Koloda_pod_ie());
         }
-        IEnumerator Roloda_pod_ie()
+        IEnumerator Koloda_pod_ie()
         {
             yield return new WaitForSeconds(1f);
             Vibor_POD.Poddergka();
             Vibor_POD.Scritie_cup();
-            StopCoroutine(Roloda_pod_ie());
+            StopCoroutine(Koloda_pod_ie());
         }
         public void ING_dial42()//41
         {
