@@ -49,6 +49,17 @@ public class J11_DialogueTests
     }
 
     [Fact]
+    public void ALanguageChangeWhileALineTypesTypesItOnceAgain()
+    {
+        Fresh.Board();
+        Fresh.Run("press Space");
+        Assert.True(Shown.Length < Line(Dial.dial_text).Length);
+        Fresh.Run("click Example_GAME.SetLocalization Russian", "wait 2");
+        Assert.Equal(Line(Dial.dial_text), Shown);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void RoundEightStrikeMovesTheCaptainAndSendsRoundElevenPastTheMedicsThanks()
     {
         Round(8);

@@ -3730,13 +3730,18 @@ namespace Assets.SimpleLocalization
         {
             if (Text_dial.activeSelf == true)
             {
-                StartCoroutine(TextCoroutine());
+                // The line still typing is stopped and cleared first, so a choice or a language
+                // change never types two lines into the same label.
+                if (typing != null) StopCoroutine(typing);
+                GetComponent<Text>().text = string.Empty;
+                typing = StartCoroutine(TextCoroutine());
             }
         }
         //
         // Пропуск текста
         //
         string textout;
+        Coroutine typing;
         public bool test;
         public bool test2;
         IEnumerator TextCoroutine()
@@ -3774,7 +3779,7 @@ namespace Assets.SimpleLocalization
         {
             // Clears the skip request so the next line types out character by character again.
             test2 = false;
-            StopCoroutine(TextCoroutine());
+            if (typing != null) StopCoroutine(typing);
             // Each handler adds Localize again after this removal, so a language change re-renders
             // only the line being shown.
             LocalizationManager.LocalizationChanged -= Localize;
