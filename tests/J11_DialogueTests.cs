@@ -109,6 +109,11 @@ public class J11_DialogueTests
         Assert.Equal(Line(243), Shown);
         Next();
         Assert.Equal(Line(244), Shown);
+        Next();
+        Assert.True(Dial.R11_VIBOR_MED.activeSelf);
+        Fresh.Run("click LocalizedText_dial_new.R11_MED_YES", "wait 1");
+        Assert.Equal((Line(246), 246f), (Shown, LocalizedText_dial_new.dial));
+        Assert.False(Dial.R11_VIBOR_MED.activeSelf);
         Assert.Empty(Engine.Errors);
     }
 

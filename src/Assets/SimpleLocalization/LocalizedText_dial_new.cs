@@ -5444,15 +5444,15 @@ namespace Assets.SimpleLocalization
             Spase = true;
             if (MED_Otpizdil == false && R3_Lock_MED == true)
             {
-                dial = 177;
+                dial = 246;
                 Steam_Achi.Achi_MED1();
-                ING_dial_Raund9_178();
+                MED_dial_Raund11_247();
             }
             else
             {
-                dial = 183;
+                dial = 246;
                 Steam_Achi.Achi_MED2();
-                ING_dial_Raund9_184();
+                MED_dial_Raund11_247();
             }
         }
         public void Probel()
