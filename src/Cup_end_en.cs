@@ -47,15 +47,11 @@ public class Cup_end_en : MonoBehaviour
         }
 
         T_baza2.SetActive (true);
-        // When R11_Lock_DV is true, the first branch wins, so both inner checks on it inside the
-        // else-if are always false and neither baza2_4 nor baza2_5 is shown.
+        // The captain's stay-or-go choice (R11_CUP_Stay) only comes after the engine-room lock,
+        // so baza2_4 and baza2_5 follow baza2_1.
         if (LocalizedText_dial_new.R11_Lock_DV == true)
         {
             T_baza2_1.SetActive(true);
-        }
-        else if (LocalizedText_dial_new.R3_Lock_MED == true || LocalizedText_dial_new.R5_Lock_NAVI == true || LocalizedText_dial_new.R7_Lock_UP == true)
-        {
-            T_baza2_3.SetActive(true);
             if (LocalizedText_dial_new.R11_Lock_DV == true && LocalizedText_dial_new.R11_CUP_Stay == true)
             {
                 T_baza2_4.SetActive(true);
@@ -64,6 +60,10 @@ public class Cup_end_en : MonoBehaviour
             {
                 T_baza2_5.SetActive(true);
             }
+        }
+        else if (LocalizedText_dial_new.R3_Lock_MED == true || LocalizedText_dial_new.R5_Lock_NAVI == true || LocalizedText_dial_new.R7_Lock_UP == true)
+        {
+            T_baza2_3.SetActive(true);
         }
         else
         {

@@ -28,7 +28,8 @@ public class J27_EndingTests
         Assert.True(Line("Cup_end_en", "T_name"));
         Assert.False(Line("Cup_end_en", "T_name2"));
         Assert.True(Line("Cup_end_en", "T_baza2_1"));
-        Assert.False(Line("Cup_end_en", "T_baza2_2") || Line("Cup_end_en", "T_baza2_3"));
+        Assert.True(Line("Cup_end_en", "T_baza2_4"));   // he chose to stay
+        Assert.False(Line("Cup_end_en", "T_baza2_2") || Line("Cup_end_en", "T_baza2_3") || Line("Cup_end_en", "T_baza2_5"));
         Assert.Equal(LocalizedText_dial_new.MED_Otpizdil, Line("Cup_end_en", "T_baza3_3"));
         Assert.True(Line("Ing_end_text", "T_baza3_1"));
         Assert.True(Line("Med_end_text", "T_baza2_3"));
