@@ -1736,10 +1736,10 @@ public class TACTIKA : MonoBehaviour
             ViborBUT_MED.GetComponent<Button>().enabled = true;
             ViborBUT_PIL.GetComponent<Button>().enabled = true;
 
-            if (HERO == 1) { GlobalSet.HP_Cap = GlobalSet.HP_Cap + 2; GlobalSet.RAZ_Cap = GlobalSet.RAZ_Cap + 2; ViborBUT_CUP.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 2) { GlobalSet.HP_Ing = GlobalSet.HP_Ing + 2; GlobalSet.RAZ_Ing = GlobalSet.RAZ_Ing + 2; ViborBUT_ING.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 3) { GlobalSet.HP_Med = GlobalSet.HP_Med + 2; GlobalSet.RAZ_Med = GlobalSet.RAZ_Med + 2; ViborBUT_MED.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 4) { GlobalSet.HP_Pil = GlobalSet.HP_Pil + 2; GlobalSet.RAZ_Pil = GlobalSet.RAZ_Pil + 2; ViborBUT_PIL.GetComponent<Button>().enabled = false; HERO = 0; }
+            if (HERO == 1) { GlobalSet.HP_Cap = GlobalSet.HP_Cap + 2; GlobalSet.RAZ_Cap = GlobalSet.RAZ_Cap + 2; HERO = 0; }
+            else if (HERO == 2) { GlobalSet.HP_Ing = GlobalSet.HP_Ing + 2; GlobalSet.RAZ_Ing = GlobalSet.RAZ_Ing + 2; HERO = 0; }
+            else if (HERO == 3) { GlobalSet.HP_Med = GlobalSet.HP_Med + 2; GlobalSet.RAZ_Med = GlobalSet.RAZ_Med + 2; HERO = 0; }
+            else if (HERO == 4) { GlobalSet.HP_Pil = GlobalSet.HP_Pil + 2; GlobalSet.RAZ_Pil = GlobalSet.RAZ_Pil + 2; HERO = 0; }
 
             BOARD_start.SetActive(true);
 
@@ -1787,10 +1787,10 @@ public class TACTIKA : MonoBehaviour
 
 
 
-            if (HERO == 1) { GlobalSet.HP_Cap = GlobalSet.HP_Cap + 1; GlobalSet.RAZ_Cap = GlobalSet.RAZ_Cap + 1; ViborBUT_CUP.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 2) { GlobalSet.HP_Ing = GlobalSet.HP_Ing + 1; GlobalSet.RAZ_Ing = GlobalSet.RAZ_Ing + 1; ViborBUT_ING.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 3) { GlobalSet.HP_Med = GlobalSet.HP_Med + 1; GlobalSet.RAZ_Med = GlobalSet.RAZ_Med + 1; ViborBUT_MED.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 4) { GlobalSet.HP_Pil = GlobalSet.HP_Pil + 1; GlobalSet.RAZ_Pil = GlobalSet.RAZ_Pil + 1; ViborBUT_PIL.GetComponent<Button>().enabled = false; HERO = 0; }
+            if (HERO == 1) { GlobalSet.HP_Cap = GlobalSet.HP_Cap + 1; GlobalSet.RAZ_Cap = GlobalSet.RAZ_Cap + 1; HERO = 0; }
+            else if (HERO == 2) { GlobalSet.HP_Ing = GlobalSet.HP_Ing + 1; GlobalSet.RAZ_Ing = GlobalSet.RAZ_Ing + 1; HERO = 0; }
+            else if (HERO == 3) { GlobalSet.HP_Med = GlobalSet.HP_Med + 1; GlobalSet.RAZ_Med = GlobalSet.RAZ_Med + 1; HERO = 0; }
+            else if (HERO == 4) { GlobalSet.HP_Pil = GlobalSet.HP_Pil + 1; GlobalSet.RAZ_Pil = GlobalSet.RAZ_Pil + 1; HERO = 0; }
 
 
             BOARD_start.SetActive(true);
@@ -1835,10 +1835,10 @@ public class TACTIKA : MonoBehaviour
             ViborBUT_MED.GetComponent<Button>().enabled = true;
             ViborBUT_PIL.GetComponent<Button>().enabled = true;
 
-            if (HERO == 1) { GlobalSet.HP_Cap = GlobalSet.HP_Cap + 1; GlobalSet.RAZ_Cap = GlobalSet.RAZ_Cap + 1; ViborBUT_CUP.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 2) { GlobalSet.HP_Ing = GlobalSet.HP_Ing + 1; GlobalSet.RAZ_Ing = GlobalSet.RAZ_Ing + 1; ViborBUT_ING.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 3) { GlobalSet.HP_Med = GlobalSet.HP_Med + 1; GlobalSet.RAZ_Med = GlobalSet.RAZ_Med + 1; ViborBUT_MED.GetComponent<Button>().enabled = false; HERO = 0; }
-            else if (HERO == 4) { GlobalSet.HP_Pil = GlobalSet.HP_Pil + 1; GlobalSet.RAZ_Pil = GlobalSet.RAZ_Pil + 1; ViborBUT_PIL.GetComponent<Button>().enabled = false; HERO = 0; }
+            if (HERO == 1) { GlobalSet.HP_Cap = GlobalSet.HP_Cap + 1; GlobalSet.RAZ_Cap = GlobalSet.RAZ_Cap + 1; HERO = 0; }
+            else if (HERO == 2) { GlobalSet.HP_Ing = GlobalSet.HP_Ing + 1; GlobalSet.RAZ_Ing = GlobalSet.RAZ_Ing + 1; HERO = 0; }
+            else if (HERO == 3) { GlobalSet.HP_Med = GlobalSet.HP_Med + 1; GlobalSet.RAZ_Med = GlobalSet.RAZ_Med + 1; HERO = 0; }
+            else if (HERO == 4) { GlobalSet.HP_Pil = GlobalSet.HP_Pil + 1; GlobalSet.RAZ_Pil = GlobalSet.RAZ_Pil + 1; HERO = 0; }
 
             BOARD_start.SetActive(true);
 

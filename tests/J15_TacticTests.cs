@@ -94,6 +94,7 @@ public class J15_TacticTests
         Assert.Equal(System.Math.Min(hpCap + 1, 6), GlobalSet.HP_Cap);
         Assert.Equal(System.Math.Min(razIng + 1, 6), GlobalSet.RAZ_Ing);
         Assert.True(t.CardM8.GetComponent<Animator>().GetBool("END"));
+        Assert.True(t.ViborBUT_ING.GetComponent<Button>().enabled);   // the last target is free for the next card
         // Card 9 costs 3 luck: luck stays within 0..7.
         GlobalSet.FATE = 2;
         t.CardA = 9;
@@ -108,6 +109,24 @@ public class J15_TacticTests
         Assert.Equal(3, t.HERO);
         Assert.Equal(food - 1, GlobalSet.EDA);
         Assert.Equal(System.Math.Min(sila + 3, 5), GlobalSet.SILA_Med);
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
+    public void EveryTargetIsFreeAgainWhenCards16And18End()
+    {
+        var t = Deal();
+        var targets = new[] { t.ViborBUT_CUP, t.ViborBUT_ING, t.ViborBUT_MED, t.ViborBUT_PIL };
+        t.CardA = 16;
+        Fresh.Run("click TACTIKA.Vibor1", "click TACTIKA.TACTIKA_vibor", "click TACTIKA.Vibor_CAP", "click TACTIKA.CardM7_void",
+            "click TACTIKA.Vibor_ING", "click TACTIKA.CardM7_void2", "click TACTIKA.Vibor_MED", "click TACTIKA.CardM7_void3",
+            "click TACTIKA.Vibor_PIL", "click TACTIKA.CardM7_void4");
+        Assert.True(t.CardM7.GetComponent<Animator>().GetBool("END"));
+        Assert.All(targets, b => Assert.True(b.GetComponent<Button>().enabled));
+        t.CardA = 18;
+        Fresh.Run("click TACTIKA.TACTIKA_vibor", "click TACTIKA.Vibor_CAP", "click TACTIKA.CardM9_void", "click TACTIKA.Vibor_ING", "click TACTIKA.CardM9_void2");
+        Assert.True(t.CardM9.GetComponent<Animator>().GetBool("END"));
+        Assert.All(targets, b => Assert.True(b.GetComponent<Button>().enabled));
         Assert.Empty(Engine.Errors);
     }
 
