@@ -190,10 +190,10 @@ public class Vibor_BED : MonoBehaviour
 
             // Only positions from index onward are scanned. Insert is always called with index 0,
             // so this covers the whole history and any earlier draw of the same number sets
-            // provtrka.
+            // provtrka. 0, the entry of a ship with every section damaged, is never a repeat.
             for (int i = index; i < array.Length; i++)
             {
-                if (array[i] == Vibor)
+                if (array[i] == Vibor && Vibor != 0)
                 {
                     provtrka = true;
                 }

@@ -71,6 +71,18 @@ public class J13_DisasterTests
     }
 
     [Fact]
+    public void AShipDamagedEverywhereDealsNoCardAgainAndAgain()
+    {
+        Fresh.Board();
+        var bed = Fresh.The<Vibor_BED>();
+        foreach (var s in Dam.Skip(1)) typeof(Vibor_BED).GetField("proverka_" + s.ToLower()).SetValue(null, true);
+        Fresh.Run("click Vibor_BED.Bedstvie", "click Vibor_BED.Bedstvie");   // the second with the first's 0 in the history
+        Assert.Equal((0f, 0f), (bed.Card, Vibor_BED.Kolvo_BED));
+        Assert.Equal(new[] { 0f, 0f }, bed.myArray.Take(2));
+        Assert.Empty(Engine.Errors);
+    }
+
+    [Fact]
     public void MadnessDieFaceAgainstTheHerosSanityDecidesTheTest()
     {
         var bed = Draw(0);
