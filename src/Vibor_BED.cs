@@ -701,19 +701,21 @@ public class Vibor_BED : MonoBehaviour
             {
                 karta1b.GetComponent<Animator>().SetBool("poka", true);
                 // Picks a board location from 1 to 7. If it matches any crew member's location,
-                // including the affected member's own, the effect is started again instead of
-                // moving the token.
+                // including the affected member's own, this run takes back its history entry and
+                // ends, and the effect is started again instead of moving the token.
                 random_pl = UnityEngine.Random.Range(1, 8);
                 if(random_pl == GlobalSet.ING_Plase || random_pl == GlobalSet.MED_Plase || random_pl == GlobalSet.PIL_Plase || random_pl == GlobalSet.CAP_Plase)
                 {
+                    His_bez_kol -= 1;
                     Bezumie_act();
+                    yield break;
                 }
                 else
                 {
                 fishka1.GetComponent<Animator>().SetInteger("Dvij", random_pl);
                 }
-                // The card still closes and the paranoia banner is shown before the re-roll, so a
-                // re-roll shows them again.
+                // Only the run that moves the token closes the card, shows the paranoia banner and
+                // deals on.
                 BezumieStart.SetActive(false);
                 Paranoya_cup.SetActive(true);
                 StartCoroutine(Effeckt_def_IE());
@@ -724,7 +726,9 @@ public class Vibor_BED : MonoBehaviour
                 random_pl = UnityEngine.Random.Range(1, 8);
                 if (random_pl == GlobalSet.CAP_Plase || random_pl == GlobalSet.MED_Plase || random_pl == GlobalSet.PIL_Plase || random_pl == GlobalSet.ING_Plase)
                 {
+                    His_bez_kol -= 1;
                     Bezumie_act();
+                    yield break;
                 }
                 else
                 {
@@ -740,7 +744,9 @@ public class Vibor_BED : MonoBehaviour
                 random_pl = UnityEngine.Random.Range(1, 8);
                 if (random_pl == GlobalSet.CAP_Plase || random_pl == GlobalSet.ING_Plase || random_pl == GlobalSet.PIL_Plase || random_pl == GlobalSet.MED_Plase)
                 {
+                    His_bez_kol -= 1;
                     Bezumie_act();
+                    yield break;
                 }
                 else
                 {
@@ -756,7 +762,9 @@ public class Vibor_BED : MonoBehaviour
                 random_pl = UnityEngine.Random.Range(1, 8);
                 if (random_pl == GlobalSet.CAP_Plase || random_pl == GlobalSet.ING_Plase || random_pl == GlobalSet.MED_Plase || random_pl == GlobalSet.PIL_Plase)
                 {
+                    His_bez_kol -= 1;
                     Bezumie_act();
+                    yield break;
                 }
                 else
                 {

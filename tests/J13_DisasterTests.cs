@@ -104,6 +104,37 @@ public class J13_DisasterTests
         Assert.Empty(Engine.Errors);
     }
 
+    sealed class Always : System.Random
+    {
+        readonly int k;
+        public Always(int k) { this.k = k; }
+        public override int Next(int minValue, int maxValue) => Math.Clamp(k, minValue, maxValue - 1);
+    }
+
+    [Fact]
+    public void ParanoiaOnAnOccupiedSquareRollsAgainAndIsRecordedOnce()
+    {
+        Draw(22);
+        Vibor_BED.Kolvo_BED = 0;                                   // the round's last disaster
+        foreach (var c in Crew) S("RAZ_" + c, 0);                  // any face beats sanity 0
+        Fresh.Run("click Vibor_BED.Bezumie", "click Bezumie.Ispytanie", "wait 2");
+        int h = (int)Vibor_BED.Hero_bez;
+        var random = UnityEngine.Random.Source;
+        try
+        {
+            UnityEngine.Random.Source = new Always(3);
+            foreach (var p in Places) S(p, 3);                     // the square drawn is taken: roll again
+            Fresh.Run("wait 5");
+            foreach (var p in Places) S(p, 5);
+            Fresh.Run("wait 5");
+        }
+        finally { UnityEngine.Random.Source = random; }
+        Assert.Equal(3, Fresh.Named("fishka" + h).GetComponent<Animator>().GetInteger("Dvij"));
+        Assert.Equal((1f, 1f, 0f), (Vibor_BED.His_bez_kol, Vibor_BED.His_bez1, Vibor_BED.His_bez2));
+        Assert.False(Fresh.Named("BezumieStart").activeSelf);
+        Assert.Empty(Engine.Errors);
+    }
+
     [Fact]
     public void Card25LeavesAHeroOnTwoHpAlive()
     {
