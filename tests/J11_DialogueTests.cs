@@ -1,4 +1,5 @@
 using System;
+using System.Text.RegularExpressions;
 using Assets.SimpleLocalization;
 using UnityEngine;
 using UnityEngine.UI;
@@ -98,6 +99,8 @@ public class J11_DialogueTests
         Assert.Equal(Environment.UserName, Fresh.The<User>().GetComponent<Text>().text);
         Fresh.Run("wait 6");
         Assert.StartsWith(prompt + " ERROR", Fresh.The<CMD_text>().GetComponent<Text>().text);
+        Fresh.Run("click Example_GAME.SetLocalization Russian", "wait 6.5");   // the console starts over: one error sequence types
+        Assert.Matches("( ERROR){3} ?E?R?R?O?R?$", Fresh.The<CMD_text>().GetComponent<Text>().text);
         Next(2);
         Assert.False(Dial.CMD.activeSelf);
         Assert.Equal("", Fresh.The<CMD_text>().GetComponent<Text>().text);

@@ -26,7 +26,7 @@ namespace Assets.SimpleLocalization
 		
 		/// <summary>
 		/// Localize is called directly once and then subscribed, so every language change starts
-		/// another blink-and-error sequence.
+		/// the blink-and-error sequence over.
 		/// </summary>
 		public void OnEnable()
 		{
@@ -59,6 +59,7 @@ namespace Assets.SimpleLocalization
 		
 		void Localize ()
 		{
+			StopAllCoroutines ();
 			StartCoroutine (TextCoroutine ());
 		}
 
