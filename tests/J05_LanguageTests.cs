@@ -110,4 +110,15 @@ public class J05_LanguageTests
         Assert.Equal(new[] { "Hallo", "Nicht auf Thai" }, new[] { Text(label), dropdown.captionText.text });
         Assert.Empty(Engine.Errors);
     }
+
+    [Fact]
+    public void ANextLineAskedForWhileOneTypesReplacesIt()
+    {
+        Fresh.Board();
+        var panel = Fresh.The<LocalizedDropdownOut>();
+        panel.LocalizationKeys = new[] { "J05.Hello", "J05.NoThai", "J05.Hello" };   // the scene's keys
+        Fresh.Run("click LocalizedDropdownOut.TextPanelOut", "click LocalizedDropdownOut.TextPanelOut", "wait 1");
+        Assert.Equal(LocalizationManager.Localize("J05.Hello"), panel.teeext.text);
+        Assert.Empty(Engine.Errors);
+    }
 }

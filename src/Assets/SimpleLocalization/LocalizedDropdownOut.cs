@@ -72,8 +72,8 @@ namespace Assets.SimpleLocalization
             // past the last key the coroutine throws.
             ch++;
 
-            // Earlier coroutines are not stopped, so a quick second call mixes letters from two
-            // lines.
+            // The line still typing is stopped, so a quick second call never mixes two lines.
+            StopAllCoroutines();
             StartCoroutine(TextCoroutine());
         }
 
