@@ -52,11 +52,11 @@ public class Cup_end_en : MonoBehaviour
         if (LocalizedText_dial_new.R11_Lock_DV == true)
         {
             T_baza2_1.SetActive(true);
-            if (LocalizedText_dial_new.R11_Lock_DV == true && LocalizedText_dial_new.R11_CUP_Stay == true)
+            if (LocalizedText_dial_new.R11_CUP_Stay == true)
             {
                 T_baza2_4.SetActive(true);
             }
-            else if (LocalizedText_dial_new.R11_Lock_DV == true && LocalizedText_dial_new.R11_CUP_Stay == false)
+            else
             {
                 T_baza2_5.SetActive(true);
             }

@@ -5444,16 +5444,14 @@ namespace Assets.SimpleLocalization
             Spase = true;
             if (MED_Otpizdil == false && R3_Lock_MED == true)
             {
-                dial = 246;
                 Steam_Achi.Achi_MED1();
-                MED_dial_Raund11_247();
             }
             else
             {
-                dial = 246;
                 Steam_Achi.Achi_MED2();
-                MED_dial_Raund11_247();
             }
+            // Both answers go on at the medic's line 246; the split after 248 decides the rest.
+            MED_dial_Raund11_247();
         }
         public void Probel()
         {
